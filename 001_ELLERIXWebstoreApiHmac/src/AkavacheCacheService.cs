@@ -1,0 +1,77 @@
+using System;
+using ELLERIX.Webstore.Mobile.Core.Services;
+using Akavache;
+using Environment=System.Environment;
+using System.Reactive.Concurrency;
+using ELLERIX.Webstore.Mobile.Core.Models;
+using Akavache.Sqlite3;
+using System.Security.Cryptography;
+
+namespace ELLERIX.Webstore.Api.Hmac
+{
+	public class AkavacheCacheService  : ICacheService
+	{
+		IObjectBlobCache blobCache;
+
+		public AkavacheCacheService(IObjectBlobCache blobCache) {
+			this.blobCache = blobCache;
+		}
+
+		public void CacheItem<T>(T item) where T:class, ICacheable, new() {
+			// Each cached item expires five minutes after insertion, keyed by its own CacheKey.
+			blobCache.InsertObject(item.CacheKey, item, TimeSpan.FromMinutes(5));
+		}
+
+		public T GetItemForKey<T>(string key) where T:class, ICacheable, new() {
+			T item = null;
+			// The item is returned only if the observable has already produced it by the time
+			// Subscribe returns; otherwise the result is null.
+			blobCache.GetObjectAsync<T>(key).Subscribe(x => item = x,HandleException);
+			return item;
+		}
+
+		void HandleException(Exception exception)
+		{
+			Console.WriteLine("Item not found in cache...");
+		}
+
+		/// <summary>
+		/// Returns true only when a non-null item was delivered before Subscribe returned; a lookup
+		/// failure goes to HandleException and yields false.
+		/// </summary>
+		public bool TryGetItemForKey<T>(string key, out T item)where T:class, ICacheable, new()
+		{
+			T cachedItem = null;
+			blobCache.GetObjectAsync<T>(key).Subscribe(x => cachedItem = x,HandleException);
+			item = cachedItem as T;
+			if (item != null) {
+				return true;
+			}
+			else {
+				return false;
+			}
+
+		}
+
+		public void RemoveItem<T> (T validity) where T: class, ICacheable, new()
+		{
+			blobCache.Invalidate(validity.CacheKey);
+		}
+
+		public void RemoveItemByKey <T>(string key) where T:class, ICacheable, new()
+		{
+			blobCache.Invalidate(key);
+		}
+
+		/// <summary>
+		/// The cache database lives in the app's Personal folder, so it persists between launches
+		/// of the app.
+		/// </summary>
+		public static ICacheService Create() {			
+			var currentApplicationDownload = Environment.GetFolderPath (System.Environment.SpecialFolder.Personal);
+			return new AkavacheCacheService (
+				new SqlitePersistentBlobCache(currentApplicationDownload + "/3wirecachedb.db")
+			);
+		}
+	}
+}
