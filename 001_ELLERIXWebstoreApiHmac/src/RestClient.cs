@@ -11,7 +11,7 @@ namespace ELLERIX.Webstore.Api.Hmac
     ///<summary>
     /// Rest client for hmac oauth webstore web protected API
     ///</summary>
-    public class RestClient : IRestClient
+    public class RestClient : ELLERIX.Webstore.Common.IRestClient
     {
         private RestSharp.RestClient client;
 
@@ -64,6 +64,11 @@ namespace ELLERIX.Webstore.Api.Hmac
             request.AddHeader("RequestDate", DateTime.UtcNow.ToString("r"));
             request.AddHeader("Username", userService.Username);
             request.AddHeader("Brand", "IPC");
+
+            // RestSharp keeps the model in the body parameter; the body is sent and signed as the
+            // text NewtonJsonSerializer writes.
+            request.Parameters.Where(x => x.Type == ParameterType.RequestBody).ToList()
+                .ForEach(x => x.Value = request.JsonSerializer.Serialize(x.Value));
 
             // Reads back the RequestDate and Username headers added just above, so those two
             // headers must come first.

@@ -28,5 +28,13 @@ namespace ELLERIX.Webstore.Api.Hmac
 			});
 			task.Start();
 		}
+
+		/// <summary>
+		/// The action gets T's default value, as no caller supplies one.
+		/// </summary>
+		public void Execute<T>(Action<T> action)
+		{
+			Execute(() => action(default(T)));
+		}
     }
 }
