@@ -31,7 +31,7 @@ namespace ELLERIX.Webstore.Mobile.Android.Views
 			// Sign-in is checked on every resume. When signed in, paging restarts from the first
 			// page.
 			if(!ViewModel.IsLoggedIn)
-				ViewModel.GoToLoginCommand.Execute(new { loginOrigin = LoginOrigin.MyOrders });
+				ViewModel.GoToLoginCommand.Execute(new { loginOrigin = LoginOrigin.OrderHistory });
             else 
                 ViewModel.LoadFirstPage();
 		}

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using ELLERIX.Webstore.Common;
 using ELLERIX.Webstore.Mobile.Core.Exceptions;
 using ELLERIX.Webstore.Mobile.Core.Hal;

@@ -6,6 +6,7 @@ using ELLERIX.Webstore.Mobile.Core.Exceptions;
 using ELLERIX.Webstore.Mobile.Core.Hal;
 using ELLERIX.Webstore.Mobile.Core.Models;
 using System.Linq;
+using System.Net;
 using System;
 
 namespace ELLERIX.Webstore.Mobile.Core.Services

@@ -6,6 +6,7 @@ using ELLERIX.Webstore.Mobile.Core.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 
 namespace ELLERIX.Webstore.Mobile.Core.Services
 {

@@ -13,7 +13,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
     /// Signs the user in and then continues to the screen the login was started from, as given by
     /// LoginOrigin.
     /// </summary>
-    public class LoginViewModel : VelleRixBaseViewModel
+    public partial class LoginViewModel : VelleRixBaseViewModel
     {
         private readonly IUserService userService;
         private string password = "";
@@ -94,9 +94,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
                         switch (LoginOrigin)
                         {
                             case LoginOrigin.AddToMyParts:
-                                // The target view model takes the part number under the name
-                                // threePartNumber.
-                                ShowViewModel<AddToMyPartsViewModel>(new { threePartNumber = velleRixPartNumber, uom = uom });
+                                ShowViewModel<AddToMyPartsViewModel>(new { velleRixPartNumber = velleRixPartNumber, uom = uom });
                                 Messenger.Publish(new RemoveFromNavigationMessage(this));
                                 break;
                             case LoginOrigin.Checkout:

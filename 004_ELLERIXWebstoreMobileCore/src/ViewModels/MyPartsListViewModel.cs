@@ -68,7 +68,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
             {
                 return new MvxCommand<PartViewModel>(item =>
                 {
-                    ShowViewModel<PartViewModel>(new {kitName = item.Part.VelleRixPartNumber});
+                    ShowViewModel<PartViewModel>(new {velleRixPartNumber = item.Part.VelleRixPartNumber});
                 });
             }
         }
@@ -125,7 +125,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
         {
             // Single throws if the list has no "_self" link or has more than one, and a null
             // myPartsList throws before that, so editing needs a loaded list.
-            ShowViewModel<EditMyPartsViewModel>(new { link = myPartsList.Links.Single(x=> x.Rel == "_self").Href});
+            ShowViewModel<EditMyPartsViewModel>(new { listUri = myPartsList.Links.Single(x=> x.Rel == "_self").Href});
         }
 
         public IEditCartItemDialog AddToCartDialog { get; set; }

@@ -201,9 +201,8 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
 
         private void ShowPartDetail(OrderLineViewModel orderLine)
         {
-            // The part screen is keyed by the line's ItemCode under the same "kitName" parameter
-            // the parts list uses.
-            ShowViewModel<PartViewModel>(new { kitName = orderLine.OrderLine.ItemCode });
+            // The part screen is keyed by the line's ItemCode.
+            ShowViewModel<PartViewModel>(new { velleRixPartNumber = orderLine.OrderLine.ItemCode });
         }
 
         public ICollection<OrderLineViewModel> OrderLines

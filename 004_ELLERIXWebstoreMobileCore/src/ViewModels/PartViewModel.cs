@@ -17,7 +17,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
     /// <summary>
     /// Shows one part's details, stock by location, price and cart actions.
     /// </summary>
-    public class PartViewModel : VelleRixBaseViewModel
+    public partial class PartViewModel : VelleRixBaseViewModel
     {
         private ICollection<Row> locationQuantities;
         private Part part;
@@ -106,7 +106,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
         public void AddPartToMyParts()
         {
             if (IsLoggedIn)
-                ShowViewModel<AddToMyPartsViewModel>(new { threePartNumber = part.VelleRixPartNumber, uom = part.UnitOfMeasure });
+                ShowViewModel<AddToMyPartsViewModel>(new { velleRixPartNumber = part.VelleRixPartNumber, uom = part.UnitOfMeasure });
             else
                 ShowViewModel<LoginViewModel>(new { loginOrigin = LoginOrigin.AddToMyParts, velleRixPartNumber = part.VelleRixPartNumber, uom = part.UnitOfMeasure });
         }
@@ -220,7 +220,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
             if (Part.AlternatePartNumbers.Count == 1)
                 ShowViewModel<PartViewModel>(new { velleRixPartNumber = Part.AlternatePartNumbers.Single() });
             else
-                ShowViewModel<PartsResultsViewModel>(new { velleRixPartNumber = "", uri = Part.Links.Single(x => x.Rel == "AlternateParts").Href });
+                ShowViewModel<PartsResultsViewModel>(new { searchText = "", alternatePartsUrl = Part.Links.Single(x => x.Rel == "AlternateParts").Href });
         }
 
         public string ImageUrl
