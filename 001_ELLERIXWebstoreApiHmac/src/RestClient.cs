@@ -67,8 +67,8 @@ namespace ELLERIX.Webstore.Api.Hmac
 
             // RestSharp keeps the model in the body parameter; the body is sent and signed as the
             // text NewtonJsonSerializer writes.
-            request.Parameters.Where(x => x.Type == ParameterType.RequestBody).ToList()
-                .ForEach(x => x.Value = request.JsonSerializer.Serialize(x.Value));
+            request.Parameters.Where(x => x.Type == ParameterType.RequestBody).ToList().ForEach(x => { request.Parameters.Remove(x);
+                request.AddParameter(request.JsonSerializer.ContentType, request.JsonSerializer.Serialize(x.Value), ParameterType.RequestBody); });
 
             // Reads back the RequestDate and Username headers added just above, so those two
             // headers must come first.
