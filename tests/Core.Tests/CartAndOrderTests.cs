@@ -62,7 +62,7 @@ namespace ELLERIX.Webstore.Core.Tests
             order.PaymentMethod = new PaymentMethod
             {
                 PaymentMethodId = "C1", PaymentMethodText = "1234", CardType = "01",
-                BillingAddress = new Address { AddressId = "B1", CompanyName = "Bill Co", IsBillTo = "Y" }
+                BillingAddress = new Address { AddressId = "S1", CompanyName = "Bill Co", IsBillTo = "Y" }
             };
             orders.SaveOrderInProgess(order);
 

@@ -5,11 +5,14 @@ using ELLERIX.Webstore.Mobile.Core.Hal;
 namespace ELLERIX.Webstore.Mobile.Core.Models
 {
     /// <summary>
-    /// A customer address; the order in progress keeps its shipping and bill-to addresses as rows.
+    /// A customer address; the order in progress keeps its shipping and bill-to addresses as rows
+    /// of their own, numbered locally, as one address can be both.
     /// </summary>
     public class Address
     {
-        [PrimaryKey]
+        [PrimaryKey, AutoIncrement]
+        public int Id { get; set; }
+
         public string AddressId { get; set; }
 
         public string CompanyName { get; set; }

@@ -9,6 +9,12 @@ namespace Cirrious.MvvmCross.Plugins.Sqlite
     {
     }
 
+    /// <summary>An integer primary key that the database numbers on insert.</summary>
+    [AttributeUsage(AttributeTargets.Property)]
+    public class AutoIncrementAttribute : Attribute
+    {
+    }
+
     /// <summary>The property is not stored.</summary>
     [AttributeUsage(AttributeTargets.Property)]
     public class IgnoreAttribute : Attribute

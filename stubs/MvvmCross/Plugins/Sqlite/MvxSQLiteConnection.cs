@@ -28,7 +28,7 @@ namespace Cirrious.MvvmCross.Plugins.Sqlite
         public void CreateTable<T>()
         {
             var map = MapOf(typeof(T));
-            var columns = map.Columns.Select(c => Quote(c.Property.Name) + " " + c.SqlType + (c == map.PrimaryKey ? " PRIMARY KEY" : ""));
+            var columns = map.Columns.Select(c => Quote(c.Property.Name) + " " + c.SqlType + (c == map.PrimaryKey ? " PRIMARY KEY" + (c.IsAutoIncrement ? " AUTOINCREMENT" : "") : ""));
             Execute(string.Format("CREATE TABLE IF NOT EXISTS {0} ({1})", Quote(map.Name), string.Join(", ", columns)));
         }
 
@@ -68,12 +68,30 @@ namespace Cirrious.MvvmCross.Plugins.Sqlite
                 return 0;
             }
 
+            // An auto-increment key is left to the database and read back into the object.
             var map = MapOf(obj.GetType());
-            var sql = string.Format("INSERT INTO {0} ({1}) VALUES ({2})",
+            var columns = map.Columns.Where(c => !c.IsAutoIncrement).ToArray();
+            var sql = string.Format("INSERT INTO {0} ({1}) VALUES ({2}); SELECT last_insert_rowid()",
                 Quote(map.Name),
-                string.Join(", ", map.Columns.Select(c => Quote(c.Property.Name))),
-                string.Join(", ", map.Columns.Select((c, i) => "$p" + i)));
-            return Execute(sql, map.Columns.Select(c => c.Property.GetValue(obj)).ToArray());
+                string.Join(", ", columns.Select(c => Quote(c.Property.Name))),
+                string.Join(", ", columns.Select((c, i) => "$p" + i)));
+            using (var connection = Open())
+            using (var command = connection.CreateCommand())
+            {
+                command.CommandText = sql;
+                for (var i = 0; i < columns.Length; i++)
+                {
+                    command.Parameters.AddWithValue("$p" + i, ToDb(columns[i].Property.GetValue(obj)));
+                }
+
+                var rowId = (long)command.ExecuteScalar();
+                if (map.PrimaryKey != null && map.PrimaryKey.IsAutoIncrement)
+                {
+                    map.PrimaryKey.Property.SetValue(obj, Convert.ChangeType(rowId, map.PrimaryKey.Type));
+                }
+            }
+
+            return 1;
         }
 
         public int Update(object obj)
@@ -242,6 +260,11 @@ namespace Cirrious.MvvmCross.Plugins.Sqlite
             }
 
             public PropertyInfo Property { get; private set; }
+
+            public bool IsAutoIncrement
+            {
+                get { return Property.IsDefined(typeof(AutoIncrementAttribute), true); }
+            }
 
             /// <summary>The property type, less Nullable.</summary>
             public Type Type { get; private set; }
