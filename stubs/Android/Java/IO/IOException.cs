@@ -1,0 +1,9 @@
+// Stand-in for Mono.Android's Java.IO.IOException (see README: stubs/Android).
+namespace Java.IO
+{
+    public class IOException : Java.Lang.Exception
+    {
+        public IOException() { }
+        public IOException(string message) : base(message) { }
+    }
+}
