@@ -310,14 +310,13 @@ namespace Device
 
         static void Usable(View view)
         {
-            var name = AppPackage.Current.NameOf(view.Id) ?? view.GetType().Name;
             if (!view.IsShown)
             {
-                throw new CommandException(name + " is hidden");
+                throw new CommandException(Name(view) + " is hidden");
             }
             if (!view.Enabled)
             {
-                throw new CommandException(name + " is disabled");
+                throw new CommandException(Name(view) + " is disabled");
             }
         }
 
@@ -326,9 +325,14 @@ namespace Device
             var typed = view as T;
             if (typed == null)
             {
-                throw new CommandException((AppPackage.Current.NameOf(view.Id) ?? view.GetType().Name) + " is not " + what);
+                throw new CommandException(Name(view) + " is not " + what);
             }
             return typed;
+        }
+
+        static string Name(View view)
+        {
+            return AppPackage.Current.NameOf(view.Id) ?? view.GetType().Name;
         }
 
         static int Position(AdapterView list, string text)

@@ -48,8 +48,9 @@ namespace Android.StandIn
                 names[type] = new Dictionary<int, string>();
                 foreach (var field in nested.GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.FieldType == typeof(int)))
                 {
-                    ids[type][field.Name] = (int)field.GetValue(null);
-                    names[type][(int)field.GetValue(null)] = field.Name;
+                    var id = (int)field.GetValue(null);
+                    ids[type][field.Name] = id;
+                    names[type][id] = field.Name;
                 }
             }
 
