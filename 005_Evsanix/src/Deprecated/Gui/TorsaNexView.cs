@@ -8,7 +8,7 @@ using Java.Interop;
 using Android.Runtime;
 using Android.Graphics;
 using Android.Content;
-using Com.Bridetor.Torsanex.Deprecated;
+using Evsanix;
 
 namespace Evsanix.Deprecated.Gui {
 	/// <summary>
@@ -61,7 +61,7 @@ namespace Evsanix.Deprecated.Gui {
 		static IntPtr id_ctor_Landroid_content_Context_Lcom_bridetor_torsanex_LegacyPortraitTorsaNexBarcodePicker_;
 
 		[Register (".ctor", "(Landroid/content/Context;Lcom/bridetor/torsanex/LegacyPortraitTorsaNexBarcodePicker;)V", "")]
-		public TorsaNexView (global::Android.Content.Context p0, global::Com.Bridetor.Torsanex.Deprecated.LegacyPortraitTorsaNexBarcodePicker p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public TorsaNexView (global::Android.Content.Context p0, global::Evsanix.LegacyPortraitTorsaNexBarcodePicker p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means the Java peer already exists, so the constructor must not
 			// build a second one. This happens when construction started on the Java side.
@@ -96,14 +96,14 @@ namespace Evsanix.Deprecated.Gui {
 		/// overrides do not apply.
 		/// </summary>
 		[Register ("mBarcodePicker")]
-		protected global::Com.Bridetor.Torsanex.Deprecated.LegacyPortraitTorsaNexBarcodePicker MBarcodePicker {
+		protected global::Evsanix.LegacyPortraitTorsaNexBarcodePicker MBarcodePicker {
 			get {
 				if (mBarcodePicker_jfieldId == IntPtr.Zero)
 					mBarcodePicker_jfieldId = JNIEnv.GetFieldID (class_ref, "mBarcodePicker", "Lcom/bridetor/torsanex/LegacyPortraitTorsaNexBarcodePicker;");
 				// GetObjectField returns a new local reference. TransferLocalRef lets GetObject
 				// take and release it, so nothing leaks when a wrapper already exists.
 				IntPtr __ret = JNIEnv.GetObjectField (Handle, mBarcodePicker_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Com.Bridetor.Torsanex.Deprecated.LegacyPortraitTorsaNexBarcodePicker> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Evsanix.LegacyPortraitTorsaNexBarcodePicker> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (mBarcodePicker_jfieldId == IntPtr.Zero)
@@ -256,7 +256,7 @@ namespace Evsanix.Deprecated.Gui {
 		static void n_DidUpdateStatus_Lcom_bridetor_torsanex_TorsaNexScanState_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Evsanix.Deprecated.Gui.TorsaNexView __this = global::Java.Lang.Object.GetObject<global::Evsanix.Deprecated.Gui.TorsaNexView> (native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Bridetor.Torsanex.Deprecated.TorsaNexScanState p0 = global::Java.Lang.Object.GetObject<global::Com.Bridetor.Torsanex.Deprecated.TorsaNexScanState> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Evsanix.TorsaNexScanState p0 = global::Java.Lang.Object.GetObject<global::Evsanix.TorsaNexScanState> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.DidUpdateStatus (p0);
 		}
 #pragma warning restore 0169
@@ -266,7 +266,7 @@ namespace Evsanix.Deprecated.Gui {
 		/// because no Java base implementation is bound here.
 		/// </summary>
 		[Register ("didUpdateStatus", "(Lcom/bridetor/torsanex/TorsaNexScanState;)V", "GetDidUpdateStatus_Lcom_bridetor_torsanex_TorsaNexScanState_Handler")]
-		public abstract void DidUpdateStatus (global::Com.Bridetor.Torsanex.Deprecated.TorsaNexScanState p0);
+		public abstract void DidUpdateStatus (global::Evsanix.TorsaNexScanState p0);
 
 		/// <summary>
 		/// Cached method ID for drawBitmap. The int arguments and the bool are passed through

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Evsanix.Deprecated.Gui.Standard {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.bridetor.torsanex.deprecated.gui.standard']/class[@name='TorsaNexOverlayView']"
 	[global::Android.Runtime.Register ("com/bridetor/torsanex/deprecated/gui/standard/TorsaNexOverlayView", DoNotGenerateAcw=true)]
-	public class TorsaNexOverlayView : global::Evsanix.Deprecated.Gui.Standard.TorsaNexView, global::Android.Views.View.IOnTouchListener, global::Evsanix.Interfaces.ITorsaNexOverlay {
+	public class TorsaNexOverlayView : global::Evsanix.Deprecated.Gui.TorsaNexView, global::Android.Views.View.IOnTouchListener, global::Evsanix.Interfaces.ITorsaNexOverlay {
 
 		/// <summary>
 		/// The 'new' modifier hides the base class field of the same name, so this class caches its

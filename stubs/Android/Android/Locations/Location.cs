@@ -1,0 +1,15 @@
+// Stand-in for Mono.Android's Android.Locations.Location (see README: stubs/Android): a parameter
+// type of the scanner binding.
+using System;
+using Android.Runtime;
+
+namespace Android.Locations
+{
+    [Register ("android/location/Location", DoNotGenerateAcw = true)]
+    public class Location : Java.Lang.Object
+    {
+        protected Location (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+        {
+        }
+    }
+}

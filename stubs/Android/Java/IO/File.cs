@@ -1,0 +1,15 @@
+// Stand-in for Mono.Android's Java.IO.File (see README: stubs/Android): a parameter type of the
+// scanner binding.
+using System;
+using Android.Runtime;
+
+namespace Java.IO
+{
+    [Register ("java/io/File", DoNotGenerateAcw = true)]
+    public class File : Java.Lang.Object
+    {
+        protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+        {
+        }
+    }
+}
