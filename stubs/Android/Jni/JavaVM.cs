@@ -119,8 +119,8 @@ namespace Android.Jni
                 if (target is Array)
                     return Named ("[Ljava/lang/Object;");
                 if (target is IList)
-                    return Named ("java/util/ArrayList");
-                return Named ("java/util/HashMap");
+                    return Named (Java.Util.CollectionNames.ArrayList);
+                return Named (Java.Util.CollectionNames.HashMap);
             }
         }
 
