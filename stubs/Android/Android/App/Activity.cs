@@ -81,6 +81,11 @@ namespace Android.App
             get { return content == null ? null : content.FocusedInTree; }
         }
 
+        public Window Window
+        {
+            get { return new Window(this); }
+        }
+
         public LayoutInflater LayoutInflater
         {
             get { return new LayoutInflater(this); }

@@ -41,11 +41,15 @@ namespace Android.StandIn
         /// <summary>The page the browser shows over the app, or null.</summary>
         public static string BrowserUrl { get; private set; }
 
+        /// <summary>Counts the boots (Reset calls): what a process keeps for one device start, it keeps for one value of this.</summary>
+        public static int Boot { get; private set; }
+
         /// <summary>Forgets every activity, dialog, toast and page (a fresh boot for the next app).</summary>
         public static void Reset()
         {
             lock (gate)
             {
+                Boot++;
                 launches.Clear();
                 stack.Clear();
                 dialogs.Clear();
