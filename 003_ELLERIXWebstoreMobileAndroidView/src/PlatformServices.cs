@@ -42,7 +42,7 @@ namespace ELLERIX.Webstore.Mobile.Android
         }
     }
 
-    public class PlatformIdentifier : IPlatformIdentifier
+    public class AndroidPlatformIdentifier : IPlatformIdentifier
     {
         public string PlatformIdentifier
         {

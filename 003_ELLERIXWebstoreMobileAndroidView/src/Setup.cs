@@ -36,7 +36,7 @@ namespace ELLERIX.Webstore.Mobile.Android
                 new HmacRequestSignatureProvider(), new MD5HashService(), Mvx.Resolve<IUserService>(), Mvx.Resolve<IReachability>()));
             Mvx.RegisterSingleton<ICacheService>(AkavacheCacheService.Create());
             Mvx.RegisterSingleton<IBackgroundThreadDispatcher>(new TaskThreadDispatcher());
-            Mvx.RegisterSingleton<IPlatformIdentifier>(new PlatformIdentifier());
+            Mvx.RegisterSingleton<IPlatformIdentifier>(new AndroidPlatformIdentifier());
             Mvx.RegisterSingleton<IErrorService>(new ErrorService());
         }
     }

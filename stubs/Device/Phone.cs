@@ -19,7 +19,8 @@ namespace Device
     /// The phone. Commands (one a line): tap ID, type ID TEXT, key ID done|search|next|go|send,
     /// item LISTID N, row LISTID N tap ID, row LISTID N type ID TEXT, select SPINNERID N,
     /// scroll LISTID, menu TITLE, dialog BUTTON, dialog type TEXT, back, open URL,
-    /// start ACTIVITY, show. IDs are the names of the app's Resource.Id; N counts from 0.
+    /// start ACTIVITY, show. IDs are the names of the app's Resource.Id; N counts from 0; a TEXT in
+    /// double quotes is typed without them (so "   " types three spaces).
     /// </summary>
     public class Phone
     {
@@ -59,19 +60,38 @@ namespace Device
         }
 
         /// <summary>
-        /// Installs the app (an assembly path, or the name of a referenced assembly), with string
-        /// resources overridden by name (e.g. ApiHost), starts its launcher activity and returns
-        /// the screen once the app is idle.
+        /// The device's data folder, HOME (the app's files, databases and cache live in its
+        /// Personal folder): kept from start to start when set; null gives a fresh one at each start.
+        /// </summary>
+        public string DataFolder { get; set; }
+
+        /// <summary>
+        /// Boots the device with the app installed (see Boot), starts its launcher activity and
+        /// returns the screen once the app is idle.
         /// </summary>
         public string Start(string app = DefaultApp, IDictionary<string, string> resources = null)
+        {
+            var launcher = Boot(app, resources).LauncherActivity;
+            var intent = new Intent(Intent.ActionMain).AddCategory(Intent.CategoryLauncher).AddFlags(ActivityFlags.NewTask);
+            intent.ComponentType = launcher;
+            return Run(() => SystemServer.StartActivity(null, intent, -1));
+        }
+
+        /// <summary>
+        /// Starts the device afresh, with the scanner library registered, HOME at the data folder
+        /// and the app installed (an assembly path, or the name of a referenced assembly), its
+        /// string resources overridden by name (e.g. ApiHost); no activity runs yet (see open, start).
+        /// </summary>
+        public AppPackage Boot(string app = DefaultApp, IDictionary<string, string> resources = null)
         {
             var assembly = File.Exists(app) ? Assembly.LoadFrom(Path.GetFullPath(app)) : Assembly.Load(app);
             Looper.MainLooper.WaitForIdle(IdleBound);
             SystemServer.Reset();
-            var launcher = AppPackage.Install(assembly, resources).LauncherActivity;
-            var intent = new Intent(Intent.ActionMain).AddCategory(Intent.CategoryLauncher).AddFlags(ActivityFlags.NewTask);
-            intent.ComponentType = launcher;
-            return Run(() => SystemServer.StartActivity(null, intent, -1));
+            TorsaNex.Java.TorsaNexLibrary.Register();
+            var home = DataFolder ?? Path.Combine(Path.GetTempPath(), "device-data-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(home);
+            Environment.SetEnvironmentVariable("HOME", home);
+            return AppPackage.Install(assembly, resources);
         }
 
         /// <summary>Runs one command line and returns the screen after it.</summary>
@@ -83,7 +103,7 @@ namespace Device
             switch (verb)
             {
                 case "tap": return Run(() => Tap(Target(rest)));
-                case "type": return Run(() => Type(Target(Word(rest, 0)), After(rest, 1)));
+                case "type": return Run(() => Type(Target(Word(rest, 0)), Text(rest, 1)));
                 case "key": return Run(() => Key(Target(Word(rest, 0)), Word(rest, 1)));
                 case "item": return Run(() => Item(rest));
                 case "row": return Run(() => Row(rest));
@@ -242,7 +262,7 @@ namespace Device
             switch (Word(rest, 2))
             {
                 case "tap": Tap(target); break;
-                case "type": Type(target, After(rest, 4)); break;
+                case "type": Type(target, Text(rest, 4)); break;
                 default: throw new CommandException("row LISTID N tap ID | row LISTID N type ID TEXT");
             }
         }
@@ -273,7 +293,7 @@ namespace Device
                 {
                     throw new CommandException("the dialog has no text field");
                 }
-                Type(field, After(rest, 1));
+                Type(field, Text(rest, 1));
                 return;
             }
             var alert = dialog as AlertDialog;
@@ -366,11 +386,12 @@ namespace Device
             return words[index];
         }
 
-        /// <summary>The text after the first count words (may be empty).</summary>
-        static string After(string text, int count)
+        /// <summary>The text after the first count words (may be empty), less the double quotes around it.</summary>
+        static string Text(string text, int count)
         {
             var parts = text.Split(new[] { ' ' }, count + 1, StringSplitOptions.RemoveEmptyEntries);
-            return parts.Length > count ? parts[count] : "";
+            var typed = parts.Length > count ? parts[count] : "";
+            return typed.Length >= 2 && typed[0] == '"' && typed[typed.Length - 1] == '"' ? typed.Substring(1, typed.Length - 2) : typed;
         }
     }
 
