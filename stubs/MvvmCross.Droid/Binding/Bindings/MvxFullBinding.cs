@@ -159,22 +159,22 @@ namespace Cirrious.MvvmCross.Binding.Bindings
                 return;
             }
 
-            var parent = dataContext;
-            for (var i = 0; i < path.Length - 1 && parent != null; i++)
-            {
-                var step = MvxPropertyLookup.Find(parent.GetType(), path[i]);
-                parent = step == null ? null : step.GetValue(parent);
-            }
-
-            var property = parent == null ? null : MvxPropertyLookup.Find(parent.GetType(), path[path.Length - 1]);
-            if (property == null || !property.CanWrite)
-            {
-                return;
-            }
-
             updating = true;
             try
             {
+                var parent = dataContext;
+                for (var i = 0; i < path.Length - 1 && parent != null; i++)
+                {
+                    var step = MvxPropertyLookup.Find(parent.GetType(), path[i]);
+                    parent = step == null ? null : step.GetValue(parent);
+                }
+
+                var property = parent == null ? null : MvxPropertyLookup.Find(parent.GetType(), path[path.Length - 1]);
+                if (property == null || !property.CanWrite)
+                {
+                    return;
+                }
+
                 object value;
                 if (converter != null)
                 {

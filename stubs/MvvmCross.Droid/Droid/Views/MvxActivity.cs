@@ -2,11 +2,11 @@
 // model and a binding context.
 using System;
 using System.Linq;
+using System.Reflection;
 using Android.App;
 using Android.OS;
 using Cirrious.CrossCore;
 using Cirrious.CrossCore.Exceptions;
-using Cirrious.MvvmCross.Binding;
 using Cirrious.MvvmCross.Binding.BindingContext;
 using Cirrious.MvvmCross.Binding.Droid.BindingContext;
 using Cirrious.MvvmCross.Droid.Platform;
@@ -70,7 +70,7 @@ namespace Cirrious.MvvmCross.Droid.Views
         {
             for (var type = GetType(); type != null; type = type.BaseType)
             {
-                var property = MvxPropertyLookup.Find(type, "ViewModel");
+                var property = type.GetProperty("ViewModel", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
                 if (property != null && !property.PropertyType.IsAbstract && typeof(IMvxViewModel).IsAssignableFrom(property.PropertyType))
                 {
                     return property.PropertyType;
