@@ -185,21 +185,22 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
         {
             get
             {
-                return this.goToLoginCommand ?? (this.goToLoginCommand = new MvxCommand(this.GoToLogin));
+                return this.goToLoginCommand ?? (this.goToLoginCommand = new MvxCommand<object>(this.GoToLogin));
             }
         }
 
-        private void GoToLogin()
+        private void GoToLogin(object loginArgs)
         {
             // Reading IsLoggedIn may call the credential service on first use. A logged-in user is
-            // sent to the login screen in logout mode.
+            // sent to the login screen in logout mode, a signed-out one with the caller's
+            // arguments when given (MyPartsView's loginOrigin).
             if (IsLoggedIn)
             {
                 ShowViewModel<LoginViewModel>(new { loginOrigin = LoginOrigin.Logout } );
             }
             else
             {
-                ShowViewModel<LoginViewModel>(new { loginOrigin = LoginOrigin.Login } );
+                ShowViewModel<LoginViewModel>(loginArgs ?? new { loginOrigin = LoginOrigin.Login } );
             }
         }
 
