@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.App;
 using Android.OS;
 using Android.Views;
@@ -13,16 +14,17 @@ using ELLERIX.Webstore.Mobile.Core.ViewModels;
 namespace ELLERIX.Webstore.Mobile.Android.Views
 {
     /// <summary>
-    /// Base of the store's screens: shows the view models' notices and errors as alerts, offers
-    /// the base view model's navigation in the options menu (less the screen's own entry), sets
-    /// the layout named after the view when the view sets none, and hands the list's scrolling to
-    /// a view that listens for it.
+    /// Base of the store's screens: shows the view models' notices and errors as alerts (kept as
+    /// toasts if the screen leaves while they are open), offers the base view model's navigation
+    /// in the options menu (less the screen's own entry), sets the layout named after the view
+    /// when the view sets none, and hands the list's scrolling to a view that listens for it.
     /// </summary>
     public abstract class VelleRixBaseView : MvxActivity
     {
         private MvxSubscriptionToken notificationToken;
         private MvxSubscriptionToken errorToken;
         private bool isContentViewSet;
+        private readonly List<KeyValuePair<AlertDialog, string>> alerts = new List<KeyValuePair<AlertDialog, string>>();
 
         public new VelleRixBaseViewModel ViewModel
         {
@@ -76,6 +78,14 @@ namespace ELLERIX.Webstore.Mobile.Android.Views
             base.OnPause();
             notificationToken.Dispose();
             errorToken.Dispose();
+            // A notice still open when the screen leaves (e.g. "Order Submitted" as search opens)
+            // would leave with it, so it stays as a toast.
+            foreach (var alert in alerts.Where(a => a.Key.IsShowing))
+            {
+                Toast.MakeText(this, alert.Value, ToastLength.Long).Show();
+                alert.Key.Dismiss();
+            }
+            alerts.Clear();
         }
 
         private void ShowAlert(string title, string message)
@@ -85,6 +95,7 @@ namespace ELLERIX.Webstore.Mobile.Android.Views
             alert.SetMessage(message);
             alert.SetButton("OK", (sender, args) => alert.Dismiss());
             alert.Show();
+            alerts.Add(new KeyValuePair<AlertDialog, string>(alert, title + ": " + message));
         }
 
         private IList<KeyValuePair<string, Action>> MenuEntries()

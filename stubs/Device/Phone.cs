@@ -31,6 +31,7 @@ namespace Device
         public static TimeSpan IdleBound = TimeSpan.FromSeconds(15);
 
         readonly List<string> toasts = new List<string>();
+        readonly List<string> progress = new List<string>();
         readonly List<Exception> crashes = new List<Exception>();
         string error;
         bool busy;
@@ -45,6 +46,12 @@ namespace Device
         public IList<string> Toasts
         {
             get { return toasts; }
+        }
+
+        /// <summary>The messages of the progress dialogs shown by the last command, closed ones too.</summary>
+        public IList<string> Progress
+        {
+            get { return progress; }
         }
 
         /// <summary>The exceptions that escaped UI code during the last command.</summary>
@@ -123,6 +130,7 @@ namespace Device
         public string Run(Action action)
         {
             toasts.Clear();
+            progress.Clear();
             crashes.Clear();
             error = null;
             Looper.MainLooper.Post(() =>
@@ -144,6 +152,7 @@ namespace Device
         public string Screen()
         {
             toasts.AddRange(SystemServer.TakeToasts());
+            progress.AddRange(SystemServer.TakeProgress());
             crashes.AddRange(Looper.MainLooper.TakeCrashes());
             var screen = new ScreenText(this, busy, error);
             if (!busy)

@@ -19,7 +19,8 @@ namespace Device
     /// each view in tree order with its type, id name, text and state ((hidden), (disabled),
     /// (checked)) — stock layouts without an id only lend their children — lists with one line per row
     /// ("[N] id "text" | …"), spinners with their items ("*" marks the selected), the options menu,
-    /// the browser's page, dialogs (title, message, views, buttons), progress dialogs and toasts.
+    /// the browser's page, dialogs (title, message, views, buttons), progress dialogs (and those the
+    /// command showed and closed: "progress shown") and toasts.
     /// </summary>
     internal sealed class ScreenText
     {
@@ -89,6 +90,12 @@ namespace Device
                 {
                     text.AppendLine("  buttons: " + string.Join(" ", alert.ButtonTexts.Select(b => "[" + b + "]")));
                 }
+            }
+            // The progress dialogs the command showed and closed (open ones are listed above).
+            var showing = SystemServer.VisibleDialogs.OfType<ProgressDialog>().Select(d => d.Message).ToList();
+            foreach (var message in phone.Progress.Where(m => !showing.Remove(m)))
+            {
+                text.AppendLine("progress shown: " + Quote(message));
             }
             foreach (var toast in phone.Toasts)
             {

@@ -157,8 +157,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
 
         #region Public Properties
         /// <summary>
-        /// First load builds rows off the UI thread and swaps in a new collection; unlike
-        /// ReloadCart it does not set PreviousQuantity.
+        /// First load builds rows off the UI thread and swaps in a new collection.
         /// </summary>
         public void Init()
         {
@@ -174,6 +173,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
                     viewModel.CartViewModel = this;
                     viewModel.VelleRixPartNumber = entry.Id;
                     viewModel.Quantity = entry.Quantity;
+                    viewModel.PreviousQuantity = entry.Quantity.ToString();
                     // this does repeated network calls
                     viewModel.Part = partService.GetPartByPartNumber(entry.Id);
                     viewModel.BrandedPartLabelText = this.BrandedPartLabelText;
@@ -221,6 +221,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
                 cart.CartEntries.Add(entry);
             }
             cartService.Update(cart);
+            RaisePropertyChanged(() => SubTotal);
         }
 
         public IEditCartItemDialog EditCartItemDialog { get; set; }

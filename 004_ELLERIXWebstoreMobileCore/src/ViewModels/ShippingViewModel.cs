@@ -41,6 +41,11 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
 
 		private void SetSelectedAddress(AddressViewModel addressViewModel)
 		{
+			if (selectedAddress != null)
+			{
+				selectedAddress.IsSelectedAddress = false;
+			}
+			addressViewModel.IsSelectedAddress = true;
 			SelectedAddress = addressViewModel;
 		}
 
@@ -91,10 +96,12 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
                         SelectedShippingMethod = shippingMethods.First();
                     }
 
-                    // The primary address is preselected; otherwise the first one is. With no
+                    // The order's own shipping address (chosen before, or just added) is
+                    // preselected, else the primary address, else the first one. With no
                     // addresses at all, nothing is selected and the order's shipping address is
                     // not touched.
-                    var primaryAddress = addressList.FirstOrDefault(x => x.Address.IsPrimary);
+                    var primaryAddress = addressList.FirstOrDefault(x => order.ShippingAddress != null && x.Address.AddressId == order.ShippingAddress.AddressId)
+                        ?? addressList.FirstOrDefault(x => x.Address.IsPrimary);
                     if (primaryAddress != null)
                     {
                         primaryAddress.IsSelectedAddress = true;
@@ -183,13 +190,6 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
 		{
 			get
 			{
-				// When nothing is selected, this returns a new empty AddressViewModel instead of
-				// null, so the null check in IsValid and AddressText never succeeds through this
-				// getter.
-				if (selectedAddress == null)
-				{
-					return Mvx.IocConstruct<AddressViewModel>();
-				}
 				return selectedAddress;
 			}
 			set

@@ -22,6 +22,7 @@ namespace Android.StandIn
         static readonly List<Activity> stack = new List<Activity>();
         static readonly List<Dialog> dialogs = new List<Dialog>();
         static readonly List<string> toasts = new List<string>();
+        static readonly List<string> progress = new List<string>();
         static Dictionary<string, string> hosts;
         static bool settlePosted;
 
@@ -54,6 +55,7 @@ namespace Android.StandIn
                 stack.Clear();
                 dialogs.Clear();
                 toasts.Clear();
+                progress.Clear();
                 ResumedActivity = null;
                 BrowserUrl = null;
             }
@@ -233,6 +235,10 @@ namespace Android.StandIn
             lock (gate)
             {
                 dialogs.Add(dialog);
+                if (dialog is ProgressDialog)
+                {
+                    progress.Add(((ProgressDialog) dialog).Message);
+                }
             }
         }
 
@@ -261,6 +267,17 @@ namespace Android.StandIn
             lock (gate)
             {
                 toasts.Add(text);
+            }
+        }
+
+        /// <summary>The messages of the progress dialogs shown since the last call (closed ones too).</summary>
+        public static IList<string> TakeProgress()
+        {
+            lock (gate)
+            {
+                var taken = progress.ToList();
+                progress.Clear();
+                return taken;
             }
         }
 
