@@ -193,6 +193,26 @@ namespace ELLERIX.Webstore.Core.Tests
         }
 
         [Fact]
+        public void ShippingWithoutACarrierAsksForOneBeforePaymentOrANewAddress()
+        {
+            SignIn();
+            var shipping = Cirrious.CrossCore.Mvx.IocConstruct<ELLERIX.Webstore.Mobile.Core.ViewModels.ShippingViewModel>();
+            shipping.Init();
+            Assert.Equal("UPS Ground", shipping.SelectedShippingMethod.ShippingMethodText);
+
+            shipping.SelectedShippingMethod = null;
+            shipping.GoToPaymentSelectionCommand.Execute(null);
+            shipping.GoToAddAddressCommand.Execute(null);
+
+            Assert.Equal(new[]
+            {
+                "Invalid Entry: You must select a shipping method!",
+                "Please select a shipping method!: You must select a shipping method before adding a new address"
+            }, app.Notices);
+            Assert.Empty(app.Shown);
+        }
+
+        [Fact]
         public void SecuredCallsWhileSignedOutAreRefusedBeforeAnyRequest()
         {
             api.StopAsync().Wait();
