@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Reactive;
 using System.Reactive.Linq;
-using Akavache;
 using Microsoft.Data.Sqlite;
 using Newtonsoft.Json;
 

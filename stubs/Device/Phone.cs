@@ -60,12 +60,6 @@ namespace Device
             get { return crashes; }
         }
 
-        /// <summary>False when the last command hit the idle bound.</summary>
-        public bool Idle
-        {
-            get { return !busy; }
-        }
-
         /// <summary>
         /// The device's data folder, HOME (the app's files, databases and cache live in its
         /// Personal folder): kept from start to start when set; null gives a fresh one at each start.
@@ -230,7 +224,6 @@ namespace Device
         {
             var field = As<TextView>(view, "a text field");
             Usable(field);
-            field.RequestFocus();
             field.Text = text;
         }
 

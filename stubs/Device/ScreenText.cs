@@ -1,5 +1,4 @@
 // Stand-in for the phone's display (see README: stubs/Device): the screen written out as text.
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;

@@ -6,13 +6,12 @@ namespace Android.Jni
 {
     /// <summary>
     /// A Java class in the stand-in VM, by JNI name, with its superclass, interfaces and the C#
-    /// implementations of its constructors, methods and fields. Register one with
+    /// implementations of its constructors and methods. Register one with
     /// <see cref="JavaVM.DefineClass"/>.
     /// </summary>
     public sealed class JavaClass
     {
         readonly Dictionary<string, Func<JavaCall, object>> bodies = new Dictionary<string, Func<JavaCall, object>> ();
-        readonly Dictionary<string, string> fields = new Dictionary<string, string> ();
 
         internal JavaClass (string name)
         {
@@ -53,20 +52,6 @@ namespace Android.Jni
             return this;
         }
 
-        /// <summary>A static method by name and JNI signature; call.Self is null.</summary>
-        public JavaClass StaticMethod (string name, string signature, Func<JavaCall, object> body)
-        {
-            bodies ["static " + name + signature] = body;
-            return this;
-        }
-
-        /// <summary>An instance field by name and JNI type signature, kept per instance.</summary>
-        public JavaClass Field (string name, string signature)
-        {
-            fields [name] = signature;
-            return this;
-        }
-
         /// <summary>True if this class is that class, or extends or implements it.</summary>
         public bool IsAssignableTo (JavaClass other)
         {
@@ -84,12 +69,6 @@ namespace Android.Jni
         {
             Func<JavaCall, object> body;
             return bodies.TryGetValue (key, out body) ? body : null;
-        }
-
-        internal string FieldSignature (string name)
-        {
-            string signature;
-            return fields.TryGetValue (name, out signature) ? signature : null;
         }
 
         public override string ToString ()

@@ -6,9 +6,9 @@ using Android.Runtime;
 namespace Android.Jni
 {
     /// <summary>
-    /// An object of a class registered with <see cref="JavaVM.DefineClass"/>: its fields, the
-    /// library's own state, and the managed peer bound to it (the binding's wrapper, set when
-    /// the wrapper takes a handle to it).
+    /// An object of a class registered with <see cref="JavaVM.DefineClass"/>: the library's own
+    /// state, and the managed peer bound to it (the binding's wrapper, set when the wrapper takes
+    /// a handle to it).
     /// </summary>
     public sealed class JavaInstance
     {
@@ -17,7 +17,6 @@ namespace Android.Jni
         internal JavaInstance (JavaClass cls)
         {
             Class = cls;
-            Fields = new Dictionary<string, object> ();
         }
 
         public JavaClass Class { get; private set; }
@@ -26,8 +25,6 @@ namespace Android.Jni
         public object State { get; set; }
 
         public IJavaObject Peer { get; private set; }
-
-        internal Dictionary<string, object> Fields { get; private set; }
 
         /// <summary>
         /// Runs the action with the managed peer once one is bound (at once if it is). A Java

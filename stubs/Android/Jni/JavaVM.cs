@@ -1,10 +1,9 @@
 // Stand-in for the device's Java VM behind Mono.Android's JNIEnv (see README: stubs/Android): a
 // small in-process VM. Java objects are C# objects in one reference table; classes are registered
-// by JNI name, with C# implementations of their constructors, methods and fields.
+// by JNI name, with C# implementations of their constructors and methods.
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 using Android.Runtime;
 
 namespace Android.Jni
@@ -33,7 +32,7 @@ namespace Android.Jni
         /// <summary>
         /// Registers a stand-in Java class by JNI name (e.g. "com/example/Widget"), with its
         /// superclass and interfaces, also by JNI name; then add its members on the returned class
-        /// (<see cref="JavaClass.Constructor"/>, <see cref="JavaClass.Method"/>, ...). A class
+        /// (<see cref="JavaClass.Constructor"/>, <see cref="JavaClass.Method"/>). A class
         /// registers once; names only mentioned as a superclass or interface are known by name.
         /// </summary>
         public static JavaClass DefineClass (string name, string superName = "java/lang/Object", params string[] interfaceNames)
@@ -226,42 +225,22 @@ namespace Android.Jni
                 + " (called on " + start.Name + ").");
         }
 
+        /// <summary>No stand-in Java class declares a field, so reading one throws.</summary>
         internal static object GetField (IntPtr jobject, IntPtr fieldId)
         {
-            JavaInstance instance;
-            string signature;
-            JavaMember member = Field (jobject, fieldId, out instance, out signature);
-            object value;
-            if (instance.Fields.TryGetValue (member.Name, out value))
-                return value;
-            switch (signature) {
-            case "Z": return false;
-            case "I": return 0;
-            case "J": return 0L;
-            case "F": return 0f;
-            case "D": return 0d;
-            default: return null;
-            }
+            throw NoField (jobject, fieldId);
         }
 
         internal static void SetField (IntPtr jobject, IntPtr fieldId, object value)
         {
-            JavaInstance instance;
-            string signature;
-            JavaMember member = Field (jobject, fieldId, out instance, out signature);
-            instance.Fields [member.Name] = value;
+            throw NoField (jobject, fieldId);
         }
 
-        static JavaMember Field (IntPtr jobject, IntPtr fieldId, out JavaInstance instance, out string signature)
+        static MissingFieldException NoField (IntPtr jobject, IntPtr fieldId)
         {
             JavaMember member = Member (fieldId);
-            instance = Target (jobject) as JavaInstance;
-            signature = null;
-            for (JavaClass cls = instance != null ? instance.Class : null; cls != null && signature == null; cls = cls.Super)
-                signature = cls.FieldSignature (member.Name);
-            if (signature == null)
-                throw new MissingFieldException ("No stand-in Java class declares " + member.Class.Name + "." + member.Name + " " + member.Signature + ".");
-            return member;
+            Target (jobject); // an invalid reference throws first
+            return new MissingFieldException ("No stand-in Java class declares " + member.Class.Name + "." + member.Name + " " + member.Signature + ".");
         }
 
         /// <summary>The number of parameters in a JNI method signature such as "(ILjava/lang/String;[B)V".</summary>

@@ -20,12 +20,6 @@ namespace Cirrious.CrossCore
             Container.RegisterType<TInterface, TType>();
         }
 
-        public static void RegisterType<TInterface>(Func<TInterface> constructor)
-            where TInterface : class
-        {
-            Container.RegisterType(constructor);
-        }
-
         public static void RegisterSingleton<TInterface>(TInterface theObject)
             where TInterface : class
         {

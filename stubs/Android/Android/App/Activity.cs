@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection;
 using Android.Content;
 using Android.OS;
-using Android.Runtime;
 using Android.StandIn;
 using Android.Views;
 
@@ -16,7 +15,6 @@ namespace Android.App
     {
         Canceled = 0,
         Ok = -1,
-        FirstUser = 1,
     }
 
     internal enum ActivityState
@@ -51,10 +49,6 @@ namespace Android.App
             NoHistory = attribute != null && attribute.NoHistory;
         }
 
-        protected Activity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         internal ActivityState State { get; set; }
 
         /// <summary>The activity that asked for this one's result, or null.</summary>
@@ -76,11 +70,6 @@ namespace Android.App
             get { return content; }
         }
 
-        public View CurrentFocus
-        {
-            get { return content == null ? null : content.FocusedInTree; }
-        }
-
         public Window Window
         {
             get { return new Window(this); }
@@ -91,11 +80,6 @@ namespace Android.App
             get { return new LayoutInflater(this); }
         }
 
-        internal IBinder WindowToken
-        {
-            get { return windowToken; }
-        }
-
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnStart() { }
         protected virtual void OnRestart() { }
@@ -103,7 +87,6 @@ namespace Android.App
         protected virtual void OnPause() { }
         protected virtual void OnStop() { }
         protected virtual void OnDestroy() { }
-        protected virtual void OnNewIntent(Intent intent) { }
         protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
 
         /// <summary>Back was pressed: finishes the activity.</summary>
@@ -121,11 +104,6 @@ namespace Android.App
         public virtual bool OnOptionsItemSelected(IMenuItem item)
         {
             return false;
-        }
-
-        /// <summary>The device builds the menu afresh for every screen, so there is nothing to do.</summary>
-        public virtual void InvalidateOptionsMenu()
-        {
         }
 
         public virtual void SetContentView(int layoutResId)

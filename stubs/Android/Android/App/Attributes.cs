@@ -1,7 +1,6 @@
 // Stand-in for Mono.Android's ActivityAttribute and IntentFilterAttribute (see README: stubs/Android):
 // the manifest entries the device reads from the app's activity classes.
 using System;
-using Android.Content.PM;
 
 namespace Android.App
 {
@@ -13,15 +12,11 @@ namespace Android.App
 
         public string Icon { get; set; }
 
-        public string Theme { get; set; }
-
         /// <summary>The activity the device starts the app with.</summary>
         public bool MainLauncher { get; set; }
 
         /// <summary>The activity is finished as soon as another activity comes in front of it.</summary>
         public bool NoHistory { get; set; }
-
-        public ScreenOrientation ScreenOrientation { get; set; }
     }
 
     /// <summary>The intents (action, categories, data scheme and host) the activity answers.</summary>

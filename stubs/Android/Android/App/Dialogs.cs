@@ -14,7 +14,6 @@ namespace Android.App
         public Dialog(Context context)
         {
             Context = context;
-            Cancelable = true;
         }
 
         public Context Context { get; private set; }
@@ -27,9 +26,6 @@ namespace Android.App
         /// <summary>Stand-in: the view set, or null.</summary>
         public View View { get; private set; }
 
-        /// <summary>Stand-in: whether Back closes it.</summary>
-        public bool Cancelable { get; private set; }
-
         public event EventHandler DismissEvent;
 
         public event EventHandler CancelEvent;
@@ -37,16 +33,6 @@ namespace Android.App
         public virtual void SetTitle(string title)
         {
             Title = title;
-        }
-
-        public void SetContentView(View view)
-        {
-            SetView(view);
-        }
-
-        public void SetCancelable(bool cancelable)
-        {
-            Cancelable = cancelable;
         }
 
         public virtual void Show()
@@ -69,11 +55,6 @@ namespace Android.App
                     DismissEvent(this, EventArgs.Empty);
                 }
             }
-        }
-
-        public void Hide()
-        {
-            Dismiss();
         }
 
         /// <summary>Closes the dialog as Back does.</summary>
@@ -100,7 +81,7 @@ namespace Android.App
     public class AlertDialog : Dialog
     {
         /// <summary>The which values of the buttons (DialogButtonType on Android).</summary>
-        public const int ButtonPositive = -1, ButtonNegative = -2, ButtonNeutral = -3;
+        public const int ButtonPositive = -1, ButtonNegative = -2;
 
         readonly SortedDictionary<int, Tuple<string, EventHandler<DialogClickEventArgs>>> buttons =
             new SortedDictionary<int, Tuple<string, EventHandler<DialogClickEventArgs>>>(Comparer<int>.Create((a, b) => b.CompareTo(a)));
@@ -140,12 +121,6 @@ namespace Android.App
             SetButton(ButtonNegative, text, handler);
         }
 
-        /// <summary>The neutral button.</summary>
-        public void SetButton3(string text, EventHandler<DialogClickEventArgs> handler)
-        {
-            SetButton(ButtonNeutral, text, handler);
-        }
-
         public void SetButton(int whichButton, string text, EventHandler<DialogClickEventArgs> handler)
         {
             buttons[whichButton] = Tuple.Create(text, handler);
@@ -160,7 +135,7 @@ namespace Android.App
                 {
                     if (button.Value.Item2 != null)
                     {
-                        button.Value.Item2(this, new DialogClickEventArgs(button.Key));
+                        button.Value.Item2(this, new DialogClickEventArgs());
                     }
                     Dismiss();
                     return true;
@@ -178,22 +153,8 @@ namespace Android.App
                 dialog = new AlertDialog(context);
             }
 
-            public Builder SetTitle(string title) { dialog.SetTitle(title); return this; }
-            public Builder SetMessage(string message) { dialog.SetMessage(message); return this; }
-            public Builder SetView(View view) { dialog.SetView(view); return this; }
-            public Builder SetCancelable(bool cancelable) { dialog.SetCancelable(cancelable); return this; }
-            public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetButton(ButtonPositive, text, handler); return this; }
-            public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetButton(ButtonNegative, text, handler); return this; }
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetButton(ButtonNeutral, text, handler); return this; }
-
             public AlertDialog Create()
             {
-                return dialog;
-            }
-
-            public AlertDialog Show()
-            {
-                dialog.Show();
                 return dialog;
             }
         }
@@ -204,8 +165,6 @@ namespace Android.App
         public ProgressDialog(Context context) : base(context)
         {
         }
-
-        public bool Indeterminate { get; set; }
 
         public static ProgressDialog Show(Context context, string title, string message)
         {

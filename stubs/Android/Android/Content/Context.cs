@@ -1,7 +1,6 @@
 // Stand-in for Android's Context and the small Android.Content types (see README: stubs/Android).
 using System;
 using Android.Content.Res;
-using Android.Runtime;
 using Android.StandIn;
 
 namespace Android.Content
@@ -14,10 +13,6 @@ namespace Android.Content
         public const string LayoutInflaterService = "layout_inflater";
 
         protected Context()
-        {
-        }
-
-        protected Context(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
 
@@ -40,11 +35,6 @@ namespace Android.Content
         public virtual Context ApplicationContext
         {
             get { return SystemServer.Application; }
-        }
-
-        public string GetString(int resId)
-        {
-            return Resources.GetString(resId);
         }
 
         /// <summary>The connectivity manager, input method manager or layout inflater; null for other names.</summary>
@@ -70,14 +60,8 @@ namespace Android.Content
         public ActivityNotFoundException(string message) : base(message) { }
     }
 
-    /// <summary>The button of a dialog click (DialogButtons: positive -1, negative -2, neutral -3).</summary>
+    /// <summary>A dialog button was clicked.</summary>
     public class DialogClickEventArgs : EventArgs
     {
-        public DialogClickEventArgs(int which)
-        {
-            Which = which;
-        }
-
-        public int Which { get; private set; }
     }
 }

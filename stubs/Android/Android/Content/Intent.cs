@@ -9,9 +9,7 @@ namespace Android.Content
     public enum ActivityFlags
     {
         NoHistory = 0x40000000,
-        SingleTop = 0x20000000,
         NewTask = 0x10000000,
-        ClearTop = 0x04000000,
     }
 
     /// <summary>A request to start an activity: by class, or by action and data (matched against intent filters).</summary>
@@ -56,12 +54,6 @@ namespace Android.Content
 
         public ActivityFlags Flags { get; set; }
 
-        /// <summary>The extras, or null when there are none.</summary>
-        public Bundle Extras
-        {
-            get { return extras; }
-        }
-
         /// <summary>Parses an intent URI; a plain URI gives a VIEW intent on it.</summary>
         public static Intent GetIntent(string uri)
         {
@@ -80,31 +72,11 @@ namespace Android.Content
             return this;
         }
 
-        public Intent SetFlags(ActivityFlags flags)
-        {
-            Flags = flags;
-            return this;
-        }
-
-        public Intent SetClass(Context packageContext, Type type)
-        {
-            ComponentType = type;
-            return this;
-        }
-
         public Intent PutExtra(string name, string value) { Bundle().PutString(name, value); return this; }
-        public Intent PutExtra(string name, int value) { Bundle().PutInt(name, value); return this; }
-        public Intent PutExtra(string name, long value) { Bundle().PutLong(name, value); return this; }
-        public Intent PutExtra(string name, bool value) { Bundle().PutBoolean(name, value); return this; }
         public Intent PutExtra(string name, Bundle value) { Bundle().PutBundle(name, value); return this; }
-        public Intent PutExtras(Bundle values) { Bundle().PutAll(values); return this; }
 
-        public bool HasExtra(string name) { return extras != null && extras.ContainsKey(name); }
         public string GetStringExtra(string name) { return extras == null ? null : extras.GetString(name); }
         public Bundle GetBundleExtra(string name) { return extras == null ? null : extras.GetBundle(name); }
-        public int GetIntExtra(string name, int defaultValue) { return extras == null ? defaultValue : extras.GetInt(name, defaultValue); }
-        public long GetLongExtra(string name, long defaultValue) { return extras == null ? defaultValue : extras.GetLong(name, defaultValue); }
-        public bool GetBooleanExtra(string name, bool defaultValue) { return extras == null ? defaultValue : extras.GetBoolean(name, defaultValue); }
 
         Bundle Bundle()
         {

@@ -4,6 +4,5 @@ namespace Android.Graphics
 {
     public enum Format
     {
-        Unknown = 0,
     }
 }

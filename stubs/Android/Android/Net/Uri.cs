@@ -13,7 +13,6 @@ namespace Android.Net
             {
                 Scheme = parsed.Scheme;
                 Host = parsed.Host;
-                Path = parsed.AbsolutePath;
             }
         }
 
@@ -21,8 +20,6 @@ namespace Android.Net
         public string Scheme { get; private set; }
 
         public string Host { get; private set; }
-
-        public string Path { get; private set; }
 
         public static Uri Parse(string uriString)
         {
@@ -35,13 +32,7 @@ namespace Android.Net
         }
     }
 
-    public enum ConnectivityType
-    {
-        Mobile = 0,
-        Wifi = 1,
-    }
-
-    /// <summary>The device is always on Wi-Fi.</summary>
+    /// <summary>The device is always connected.</summary>
     public sealed class ConnectivityManager : Java.Lang.Object
     {
         public NetworkInfo ActiveNetworkInfo
@@ -53,8 +44,5 @@ namespace Android.Net
     public sealed class NetworkInfo : Java.Lang.Object
     {
         public bool IsConnected { get { return true; } }
-        public bool IsConnectedOrConnecting { get { return true; } }
-        public bool IsAvailable { get { return true; } }
-        public ConnectivityType Type { get { return ConnectivityType.Wifi; } }
     }
 }

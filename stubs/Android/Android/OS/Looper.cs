@@ -1,5 +1,5 @@
-// Stand-in for Android's Looper and Handler (see README: stubs/Android): the one UI thread with its
-// message queue, and the stand-in's idle detection.
+// Stand-in for Android's Looper (see README: stubs/Android): the one UI thread with its message
+// queue, and the stand-in's idle detection.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -34,21 +34,10 @@ namespace Android.OS
             get { return main; }
         }
 
-        public static Looper MyLooper()
-        {
-            return main.IsCurrentThread ? main : null;
-        }
-
         /// <summary>Stand-in: true on the UI thread.</summary>
         public bool IsCurrentThread
         {
             get { return Thread.CurrentThread == thread; }
-        }
-
-        /// <summary>Stand-in: the scheduler UI messages run under (TaskScheduler.Current in UI code).</summary>
-        public TaskScheduler Scheduler
-        {
-            get { return scheduler; }
         }
 
         /// <summary>Stand-in: queues a message for the UI thread (starting the thread on first use).</summary>
@@ -65,17 +54,6 @@ namespace Android.OS
                 busy++;
                 Monitor.PulseAll(gate);
             }
-        }
-
-        /// <summary>Stand-in: queues the message after the delay; the looper is busy until it has run.</summary>
-        public void PostDelayed(Action action, long delayMillis)
-        {
-            Begin();
-            Task.Delay(TimeSpan.FromMilliseconds(Math.Max(0, delayMillis))).ContinueWith(t =>
-            {
-                Post(action);
-                End();
-            }, TaskScheduler.Default);
         }
 
         /// <summary>Stand-in: runs the function on the UI thread (inline when already on it) and returns its result.</summary>
@@ -239,33 +217,6 @@ namespace Android.OS
             {
                 looper.Invoke(() => { d(state); return 0; });
             }
-        }
-    }
-
-    /// <summary>Posts work to a looper's queue (only the main looper exists here).</summary>
-    public class Handler : Java.Lang.Object
-    {
-        readonly Looper looper;
-
-        public Handler() : this(Looper.MainLooper)
-        {
-        }
-
-        public Handler(Looper looper)
-        {
-            this.looper = looper;
-        }
-
-        public bool Post(Action action)
-        {
-            looper.Post(action);
-            return true;
-        }
-
-        public bool PostDelayed(Action action, long delayMillis)
-        {
-            looper.PostDelayed(action, delayMillis);
-            return true;
         }
     }
 }

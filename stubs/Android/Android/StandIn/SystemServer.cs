@@ -88,16 +88,13 @@ namespace Android.StandIn
             StartActivity(null, intent, -1);
         }
 
-        /// <summary>Back: closes the top dialog (when cancelable), else the browser, else goes to the activity's OnBackPressed.</summary>
+        /// <summary>Back: closes the top dialog, else the browser, else goes to the activity's OnBackPressed.</summary>
         public static void Back()
         {
             var dialog = VisibleDialogs.LastOrDefault();
             if (dialog != null)
             {
-                if (dialog.Cancelable)
-                {
-                    dialog.Cancel();
-                }
+                dialog.Cancel();
                 return;
             }
             if (BrowserUrl != null)

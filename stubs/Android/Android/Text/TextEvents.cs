@@ -16,13 +16,6 @@ namespace Android.Text
 
     public class TextChangedEventArgs : EventArgs
     {
-        public TextChangedEventArgs(string text)
-        {
-            Text = text;
-        }
-
-        /// <summary>The text after the change.</summary>
-        public string Text { get; private set; }
     }
 
     public class AfterTextChangedEventArgs : EventArgs

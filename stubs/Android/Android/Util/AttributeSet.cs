@@ -1,6 +1,5 @@
 // Stand-in for Android's IAttributeSet (see README: stubs/Android): the attributes of a layout
 // element, by namespace and name; and Android's AndroidRuntimeException.
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
@@ -10,16 +9,6 @@ namespace Android.Util
 {
     public interface IAttributeSet
     {
-        int AttributeCount { get; }
-
-        /// <summary>The local name of the attribute at the index (e.g. "MvxBind").</summary>
-        string GetAttributeName(int index);
-
-        /// <summary>Stand-in: the namespace URI of the attribute at the index.</summary>
-        string GetAttributeNamespace(int index);
-
-        string GetAttributeValue(int index);
-
         /// <summary>The value of the attribute as written, or null; a null namespace matches any namespace.</summary>
         string GetAttributeValue(string namespaceUri, string name);
 
@@ -37,26 +26,6 @@ namespace Android.Util
         public LayoutAttributeSet(XElement element)
         {
             attributes = element.Attributes().Where(a => !a.IsNamespaceDeclaration).ToList();
-        }
-
-        public int AttributeCount
-        {
-            get { return attributes.Count; }
-        }
-
-        public string GetAttributeName(int index)
-        {
-            return attributes[index].Name.LocalName;
-        }
-
-        public string GetAttributeNamespace(int index)
-        {
-            return attributes[index].Name.NamespaceName;
-        }
-
-        public string GetAttributeValue(int index)
-        {
-            return attributes[index].Value;
         }
 
         public string GetAttributeValue(string namespaceUri, string name)

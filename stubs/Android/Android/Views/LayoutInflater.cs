@@ -38,11 +38,6 @@ namespace Android.Views
             return Inflate(resource, root, root != null, null);
         }
 
-        public View Inflate(int resource, ViewGroup root, bool attachToRoot)
-        {
-            return Inflate(resource, root, attachToRoot, null);
-        }
-
         /// <summary>
         /// Stand-in: as Inflate, and onViewCreated sees each view as soon as it is made, with its
         /// attributes, before its children are added. Returns the root when attached to it, else

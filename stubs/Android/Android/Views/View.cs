@@ -1,6 +1,6 @@
 // Stand-in for Android's View and its small companions (see README: stubs/Android): a view holds
-// its state (id, visibility, enabled, focus) and raises its click and touch listeners when the
-// device taps it.
+// its state (id, visibility, enabled) and raises its click and touch listeners when the device
+// taps it.
 using System;
 using Android.Content;
 using Android.OS;
@@ -17,33 +17,20 @@ namespace Android.Views
         Gone = 8,
     }
 
-    public enum MotionEventActions
-    {
-        Down = 0,
-        Up = 1,
-        Move = 2,
-        Cancel = 3,
-    }
-
     public enum WindowFeatures
     {
-        NoTitle = 1,
-        IndeterminateProgress = 5,
         ActionBar = 8,
     }
 
     public class MotionEvent : Java.Lang.Object
     {
-        public MotionEvent(MotionEventActions action)
+        internal MotionEvent()
         {
-            Action = action;
         }
 
         protected MotionEvent(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
-
-        public MotionEventActions Action { get; private set; }
     }
 
     public class KeyEvent : Java.Lang.Object
@@ -60,20 +47,17 @@ namespace Android.Views
 
         IOnTouchListener touchListener;
         IBinder windowToken;
-        View focused;
         bool focusable;
 
         public View(Context context)
         {
-            Context = context;
             Id = NoId;
             Enabled = true;
         }
 
-        /// <summary>A view from a layout: takes android:id, visibility, enabled, focusable; keeps every attribute.</summary>
+        /// <summary>A view from a layout: takes android:id, visibility, enabled, focusable.</summary>
         public View(Context context, IAttributeSet attrs) : this(context)
         {
-            Attributes = attrs;
             if (attrs == null)
             {
                 return;
@@ -90,7 +74,6 @@ namespace Android.Views
             }
             Enabled = attrs.GetAttributeBooleanValue(AndroidNamespace, "enabled", true);
             focusable = attrs.GetAttributeBooleanValue(AndroidNamespace, "focusable", focusable);
-            FocusableInTouchMode = attrs.GetAttributeBooleanValue(AndroidNamespace, "focusableInTouchMode", false);
         }
 
         protected View(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
@@ -98,11 +81,6 @@ namespace Android.Views
             Id = NoId;
             Enabled = true;
         }
-
-        public Context Context { get; private set; }
-
-        /// <summary>Stand-in: the layout attributes the view was made with, or null.</summary>
-        public IAttributeSet Attributes { get; private set; }
 
         public int Id { get; set; }
 
@@ -118,10 +96,6 @@ namespace Android.Views
 
         public bool FocusableInTouchMode { get; set; }
 
-        public Java.Lang.Object Tag { get; set; }
-
-        public ViewGroup.LayoutParams LayoutParameters { get; set; }
-
         public ViewGroup Parent { get; internal set; }
 
         public View RootView
@@ -133,16 +107,6 @@ namespace Android.Views
         public IBinder WindowToken
         {
             get { return RootView.windowToken; }
-        }
-
-        public bool IsFocused
-        {
-            get { return RootView.focused == this; }
-        }
-
-        internal View FocusedInTree
-        {
-            get { return focused; }
         }
 
         /// <summary>Stand-in: the view and its parents are visible.</summary>
@@ -160,20 +124,7 @@ namespace Android.Views
 
         public bool RequestFocus()
         {
-            if (!Focusable || !IsShown)
-            {
-                return false;
-            }
-            RootView.focused = this;
-            return true;
-        }
-
-        public void ClearFocus()
-        {
-            if (IsFocused)
-            {
-                RootView.focused = null;
-            }
+            return Focusable && IsShown;
         }
 
         public virtual bool PerformClick()
@@ -188,8 +139,8 @@ namespace Android.Views
 
         /// <summary>
         /// Stand-in: a tap by the user: the touch listeners of the view and then its parents see a
-        /// down and an up until one consumes them; unless one did, the view takes focus when it can
-        /// in touch mode and performs its click. A disabled view takes no tap.
+        /// down and an up until one consumes them; unless one did, the view performs its click. A
+        /// disabled view takes no tap.
         /// </summary>
         public void Tap()
         {
@@ -201,17 +152,13 @@ namespace Android.Views
             {
                 if (view.touchListener != null)
                 {
-                    var down = view.touchListener.OnTouch(view, new MotionEvent(MotionEventActions.Down));
-                    var up = view.touchListener.OnTouch(view, new MotionEvent(MotionEventActions.Up));
+                    var down = view.touchListener.OnTouch(view, new MotionEvent());
+                    var up = view.touchListener.OnTouch(view, new MotionEvent());
                     if (down || up)
                     {
                         return;
                     }
                 }
-            }
-            if (FocusableInTouchMode)
-            {
-                RequestFocus();
             }
             PerformClick();
         }
@@ -219,11 +166,6 @@ namespace Android.Views
         public virtual View FindViewById(int id)
         {
             return id != NoId && Id == id ? this : null;
-        }
-
-        public T FindViewById<T>(int id) where T : View
-        {
-            return (T)FindViewById(id);
         }
 
         /// <summary>Puts the view (the root of a tree) into a window, or out of it with null.</summary>

@@ -11,7 +11,6 @@ namespace Android.Views
     {
         BeforeDescendants = 0x20000,
         AfterDescendants = 0x40000,
-        BlockDescendants = 0x60000,
     }
 
     public abstract class ViewGroup : View
@@ -57,12 +56,6 @@ namespace Android.Views
             children.Insert(index < 0 ? children.Count : index, child);
         }
 
-        public void AddView(View child, LayoutParams layoutParameters)
-        {
-            child.LayoutParameters = layoutParameters;
-            AddView(child);
-        }
-
         public virtual void RemoveView(View child)
         {
             if (children.Remove(child))
@@ -100,21 +93,6 @@ namespace Android.Views
                 }
             }
             return null;
-        }
-
-        public class LayoutParams : Java.Lang.Object
-        {
-            public const int MatchParent = -1, FillParent = -1, WrapContent = -2;
-
-            public LayoutParams(int width, int height)
-            {
-                Width = width;
-                Height = height;
-            }
-
-            public int Width { get; set; }
-
-            public int Height { get; set; }
         }
     }
 }

@@ -8,8 +8,6 @@ namespace Android.Webkit
 {
     public class WebView : View
     {
-        public WebView(Context context) : this(context, null) { }
-
         public WebView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             Settings = new WebSettings();
@@ -23,8 +21,6 @@ namespace Android.Webkit
         /// <summary>Stand-in: the content loaded by LoadData, or null.</summary>
         public string Data { get; private set; }
 
-        public string MimeType { get; private set; }
-
         public void LoadUrl(string url)
         {
             Url = url;
@@ -34,27 +30,17 @@ namespace Android.Webkit
         public void LoadData(string data, string mimeType, string encoding)
         {
             Data = data;
-            MimeType = mimeType;
             Url = null;
         }
     }
 
     public class WebSettings : Java.Lang.Object
     {
-        bool supportZoom = true;
-
         public bool BuiltInZoomControls { get; set; }
-
-        public bool JavaScriptEnabled { get; set; }
 
         public bool SupportZoom()
         {
-            return supportZoom;
-        }
-
-        public void SetSupportZoom(bool support)
-        {
-            supportZoom = support;
+            return true;
         }
     }
 }

@@ -17,7 +17,6 @@ namespace Android.Widget
     {
         Idle = 0,
         TouchScroll = 1,
-        Fling = 2,
     }
 
     /// <summary>
@@ -33,8 +32,6 @@ namespace Android.Widget
         readonly Observer observer;
         IAdapter adapter;
         int selected = InvalidPosition;
-
-        protected AdapterView(Context context) : this(context, null) { }
 
         protected AdapterView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
@@ -76,19 +73,9 @@ namespace Android.Widget
             get { return selected; }
         }
 
-        public Java.Lang.Object SelectedItem
-        {
-            get { return selected >= 0 && selected < Count ? adapter.GetItem(selected) : null; }
-        }
-
         public event EventHandler<ItemClickEventArgs> ItemClick;
 
         public event EventHandler<ItemSelectedEventArgs> ItemSelected;
-
-        public Java.Lang.Object GetItemAtPosition(int position)
-        {
-            return adapter.GetItem(position);
-        }
 
         public long GetItemIdAtPosition(int position)
         {
@@ -101,7 +88,7 @@ namespace Android.Widget
             {
                 return false;
             }
-            ItemClick(this, new ItemClickEventArgs(this, view, position, id));
+            ItemClick(this, new ItemClickEventArgs(position));
             return true;
         }
 
@@ -115,7 +102,7 @@ namespace Android.Widget
             selected = position;
             if (position >= 0 && ItemSelected != null)
             {
-                ItemSelected(this, new ItemSelectedEventArgs(this, position < rows.Count ? rows[position] : null, position, adapter.GetItemId(position)));
+                ItemSelected(this, new ItemSelectedEventArgs(position));
             }
         }
 
@@ -164,32 +151,21 @@ namespace Android.Widget
             {
                 view.RefreshRows();
             }
-
-            public override void OnInvalidated()
-            {
-                view.RefreshRows();
-            }
         }
 
         public class ItemClickEventArgs : EventArgs
         {
-            public ItemClickEventArgs(AdapterView parent, View view, int position, long id)
+            public ItemClickEventArgs(int position)
             {
-                Parent = parent;
-                View = view;
                 Position = position;
-                Id = id;
             }
 
-            public AdapterView Parent { get; private set; }
-            public View View { get; private set; }
             public int Position { get; private set; }
-            public long Id { get; private set; }
         }
 
         public class ItemSelectedEventArgs : ItemClickEventArgs
         {
-            public ItemSelectedEventArgs(AdapterView parent, View view, int position, long id) : base(parent, view, position, id)
+            public ItemSelectedEventArgs(int position) : base(position)
             {
             }
         }
@@ -202,7 +178,6 @@ namespace Android.Widget
 
         IOnScrollListener scrollListener;
 
-        protected AbsListView(Context context) : base(context) { }
         protected AbsListView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public IListAdapter Adapter
@@ -242,13 +217,11 @@ namespace Android.Widget
 
     public class ListView : AbsListView
     {
-        public ListView(Context context) : base(context) { }
         public ListView(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     public abstract class AbsSpinner : AdapterView
     {
-        protected AbsSpinner(Context context) : base(context) { }
         protected AbsSpinner(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public ISpinnerAdapter Adapter
@@ -276,7 +249,6 @@ namespace Android.Widget
 
     public class Spinner : AbsSpinner
     {
-        public Spinner(Context context) : base(context) { }
         public Spinner(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 }

@@ -10,7 +10,6 @@ namespace Android.Widget
     public interface IAdapter : IJavaObject
     {
         int Count { get; }
-        Java.Lang.Object GetItem(int position);
         long GetItemId(int position);
         View GetView(int position, View convertView, ViewGroup parent);
         void RegisterDataSetObserver(DataSetObserver observer);
@@ -23,7 +22,6 @@ namespace Android.Widget
 
     public interface ISpinnerAdapter : IAdapter
     {
-        View GetDropDownView(int position, View convertView, ViewGroup parent);
     }
 
     /// <summary>An adapter that tells its observers (the lists showing it) when its data change.</summary>
@@ -32,14 +30,8 @@ namespace Android.Widget
         readonly List<DataSetObserver> observers = new List<DataSetObserver>();
 
         public abstract int Count { get; }
-        public abstract Java.Lang.Object GetItem(int position);
         public abstract long GetItemId(int position);
         public abstract View GetView(int position, View convertView, ViewGroup parent);
-
-        public virtual View GetDropDownView(int position, View convertView, ViewGroup parent)
-        {
-            return GetView(position, convertView, parent);
-        }
 
         public virtual void RegisterDataSetObserver(DataSetObserver observer)
         {
@@ -56,14 +48,6 @@ namespace Android.Widget
             foreach (var observer in observers.ToList())
             {
                 observer.OnChanged();
-            }
-        }
-
-        public void NotifyDataSetInvalidated()
-        {
-            foreach (var observer in observers.ToList())
-            {
-                observer.OnInvalidated();
             }
         }
     }

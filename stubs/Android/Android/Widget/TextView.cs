@@ -1,7 +1,6 @@
 // Stand-in for Android's TextView, EditText, Button, CompoundButton and CheckBox (see README:
 // stubs/Android): they hold their text and checked state and raise their change events.
 using System;
-using System.Linq;
 using Android.Content;
 using Android.Runtime;
 using Android.StandIn;
@@ -21,7 +20,7 @@ namespace Android.Widget
         {
         }
 
-        /// <summary>Takes android:text, hint (literal or @string/name), inputType and imeOptions.</summary>
+        /// <summary>Takes android:text, hint (literal or @string/name) and inputType.</summary>
         public TextView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             if (attrs == null)
@@ -38,15 +37,6 @@ namespace Android.Widget
                     : inputType.Contains("phone") ? InputTypes.ClassPhone
                     : InputTypes.ClassText | (inputType.Contains("textPassword") ? InputTypes.TextVariationPassword : 0);
             }
-            var imeOptions = attrs.GetAttributeValue(AndroidNamespace, "imeOptions");
-            if (imeOptions != null && imeOptions.StartsWith("action", StringComparison.Ordinal))
-            {
-                ImeOptions = (ImeAction)Enum.Parse(typeof(ImeAction), imeOptions.Split('|')[0].Substring("action".Length), true);
-            }
-        }
-
-        protected TextView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
         }
 
         /// <summary>A change raises TextChanged, then AfterTextChanged.</summary>
@@ -63,7 +53,7 @@ namespace Android.Widget
                 text = value;
                 if (TextChanged != null)
                 {
-                    TextChanged(this, new TextChangedEventArgs(value));
+                    TextChanged(this, new TextChangedEventArgs());
                 }
                 if (AfterTextChanged != null)
                 {
@@ -75,8 +65,6 @@ namespace Android.Widget
         public string Hint { get; set; }
 
         public InputTypes InputType { get; set; }
-
-        public ImeAction ImeOptions { get; set; }
 
         public event EventHandler<TextChangedEventArgs> TextChanged;
 
@@ -104,8 +92,6 @@ namespace Android.Widget
         public enum BufferType
         {
             Normal,
-            Spannable,
-            Editable,
         }
 
         public interface IOnEditorActionListener : IJavaObject
@@ -123,7 +109,6 @@ namespace Android.Widget
         public EditText(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             Focusable = attrs == null || attrs.GetAttributeBooleanValue(AndroidNamespace, "focusable", true);
-            FocusableInTouchMode = attrs == null || attrs.GetAttributeBooleanValue(AndroidNamespace, "focusableInTouchMode", true);
             if (InputType == InputTypes.Null)
             {
                 InputType = InputTypes.ClassText;
@@ -133,8 +118,6 @@ namespace Android.Widget
 
     public class Button : TextView
     {
-        public Button(Context context) : this(context, null) { }
-
         public Button(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             Focusable = attrs == null || attrs.GetAttributeBooleanValue(AndroidNamespace, "focusable", true);
@@ -144,8 +127,6 @@ namespace Android.Widget
     public abstract class CompoundButton : Button
     {
         bool isChecked;
-
-        protected CompoundButton(Context context) : this(context, null) { }
 
         /// <summary>Takes android:checked.</summary>
         protected CompoundButton(Context context, IAttributeSet attrs) : base(context, attrs)
@@ -199,7 +180,6 @@ namespace Android.Widget
 
     public class CheckBox : CompoundButton
     {
-        public CheckBox(Context context) : base(context) { }
         public CheckBox(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 }

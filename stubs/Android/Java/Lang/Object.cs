@@ -51,12 +51,6 @@ namespace Java.Lang
                 instance.Bind (this);
         }
 
-        /// <summary>The peer registered for the handle, or null.</summary>
-        public static Object PeerOf (IntPtr handle)
-        {
-            return JavaVM.PeerOf (JavaVM.Target (handle)) as Object;
-        }
-
         /// <summary>
         /// The managed peer of a Java object: the one bound to it if it fits T, else a new peer of
         /// the type mapped to its Java class (or T's Invoker), made by its (IntPtr,

@@ -12,10 +12,6 @@ namespace Java.Lang
         // above, so the two never meet.
         static long lastHandle = 1L << 40;
 
-        public Throwable() : this(null, null)
-        {
-        }
-
         public Throwable(string message) : this(message, null)
         {
         }
@@ -40,7 +36,6 @@ namespace Java.Lang
 
     public class Exception : Throwable
     {
-        public Exception() { }
         public Exception(string message) : base(message) { }
         public Exception(string message, System.Exception innerException) : base(message, innerException) { }
         public Exception(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }

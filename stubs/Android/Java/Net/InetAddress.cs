@@ -41,7 +41,6 @@ namespace Java.Net
 
     public class UnknownHostException : Java.IO.IOException
     {
-        public UnknownHostException() { }
         public UnknownHostException(string message) : base(message) { }
     }
 }

@@ -13,12 +13,6 @@ namespace Cirrious.CrossCore.Converters
 
         /// <summary>The converter of that name, or null.</summary>
         IMvxValueConverter Find(string name);
-
-        /// <summary>
-        /// Adds every public, non-abstract converter type of the assembly that has a parameterless
-        /// constructor, named after its type less "ValueConverter" or "Converter".
-        /// </summary>
-        void Fill(Assembly assembly);
     }
 
     public class MvxValueConverterRegistry : IMvxValueConverterRegistry

@@ -36,13 +36,6 @@ namespace Cirrious.CrossCore.IoC
             Register(typeof(TInterface), () => IocConstruct(typeof(TType)));
         }
 
-        /// <summary>Each resolve calls the factory.</summary>
-        public void RegisterType<TInterface>(Func<TInterface> constructor)
-            where TInterface : class
-        {
-            Register(typeof(TInterface), () => constructor());
-        }
-
         public void RegisterSingleton<TInterface>(TInterface theObject)
             where TInterface : class
         {

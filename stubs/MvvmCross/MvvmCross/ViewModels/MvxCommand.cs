@@ -15,7 +15,8 @@ namespace Cirrious.MvvmCross.ViewModels
             this.canExecute = canExecute;
         }
 
-        public event EventHandler CanExecuteChanged;
+        /// <summary>Never raised: nothing asks a command to raise it.</summary>
+        public event EventHandler CanExecuteChanged { add { } remove { } }
 
         public bool CanExecute(object parameter)
         {
@@ -35,11 +36,6 @@ namespace Cirrious.MvvmCross.ViewModels
         {
             Execute(null);
         }
-
-        public void RaiseCanExecuteChanged()
-        {
-            CanExecuteChanged?.Invoke(this, EventArgs.Empty);
-        }
     }
 
     public class MvxCommand<T> : ICommand
@@ -53,7 +49,8 @@ namespace Cirrious.MvvmCross.ViewModels
             this.canExecute = canExecute;
         }
 
-        public event EventHandler CanExecuteChanged;
+        /// <summary>Never raised: nothing asks a command to raise it.</summary>
+        public event EventHandler CanExecuteChanged { add { } remove { } }
 
         public bool CanExecute(object parameter)
         {
@@ -67,11 +64,6 @@ namespace Cirrious.MvvmCross.ViewModels
             {
                 execute(Cast(parameter));
             }
-        }
-
-        public void RaiseCanExecuteChanged()
-        {
-            CanExecuteChanged?.Invoke(this, EventArgs.Empty);
         }
 
         static T Cast(object parameter)

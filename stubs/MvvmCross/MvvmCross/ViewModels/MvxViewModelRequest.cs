@@ -9,11 +9,6 @@ namespace Cirrious.MvvmCross.ViewModels
     /// <summary>Which view model to show, with its Init parameters by name, as text.</summary>
     public class MvxViewModelRequest
     {
-        public MvxViewModelRequest()
-            : this(null, null)
-        {
-        }
-
         public MvxViewModelRequest(Type viewModelType, IDictionary<string, string> parameterValues)
         {
             ViewModelType = viewModelType;

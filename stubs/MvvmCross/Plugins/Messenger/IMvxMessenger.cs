@@ -12,11 +12,7 @@ namespace Cirrious.MvvmCross.Plugins.Messenger
             {
                 throw new ArgumentNullException("sender");
             }
-
-            Sender = sender;
         }
-
-        public object Sender { get; private set; }
     }
 
     public enum MvxReference
@@ -37,9 +33,6 @@ namespace Cirrious.MvvmCross.Plugins.Messenger
         MvxSubscriptionToken SubscribeOnMainThread<TMessage>(Action<TMessage> deliveryAction, MvxReference reference = MvxReference.Weak, string tag = null)
             where TMessage : MvxMessage;
 
-        void Unsubscribe<TMessage>(MvxSubscriptionToken subscriptionToken)
-            where TMessage : MvxMessage;
-
         /// <summary>Reaches the subscribers of exactly TMessage, not those of its base types.</summary>
         void Publish<TMessage>(TMessage message)
             where TMessage : MvxMessage;
@@ -54,14 +47,11 @@ namespace Cirrious.MvvmCross.Plugins.Messenger
         // Only held: the hub keeps a weak subscription's action weakly.
         readonly object deliveryAction;
 
-        internal MvxSubscriptionToken(Guid id, Action unsubscribe, object deliveryAction)
+        internal MvxSubscriptionToken(Action unsubscribe, object deliveryAction)
         {
-            Id = id;
             this.unsubscribe = unsubscribe;
             this.deliveryAction = deliveryAction;
         }
-
-        public Guid Id { get; private set; }
 
         public void Dispose()
         {

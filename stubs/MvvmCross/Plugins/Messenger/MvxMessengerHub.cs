@@ -23,12 +23,6 @@ namespace Cirrious.MvvmCross.Plugins.Messenger
             return Add(deliveryAction, reference, true);
         }
 
-        public void Unsubscribe<TMessage>(MvxSubscriptionToken subscriptionToken)
-            where TMessage : MvxMessage
-        {
-            Remove(typeof(TMessage), subscriptionToken.Id);
-        }
-
         public void Publish<TMessage>(TMessage message)
             where TMessage : MvxMessage
         {
@@ -91,7 +85,7 @@ namespace Cirrious.MvvmCross.Plugins.Messenger
                 ofType[id] = subscription;
             }
 
-            return new MvxSubscriptionToken(id, () => Remove(typeof(TMessage), id), deliveryAction);
+            return new MvxSubscriptionToken(() => Remove(typeof(TMessage), id), deliveryAction);
         }
 
         void Remove(Type messageType, Guid id)

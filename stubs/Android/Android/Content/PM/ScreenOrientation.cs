@@ -1,10 +1,8 @@
-// Stand-in for Android's Android.Content.PM.ScreenOrientation (see README: stubs/Android).
+// Stand-in for Android's Android.Content.PM namespace (see README: stubs/Android): the app imports
+// it, and uses none of its types.
 namespace Android.Content.PM
 {
     public enum ScreenOrientation
     {
-        Unspecified = -1,
-        Landscape = 0,
-        Portrait = 1,
     }
 }

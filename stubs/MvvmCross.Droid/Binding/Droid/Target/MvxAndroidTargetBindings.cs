@@ -1,7 +1,6 @@
 // Stand-in for MvvmCross's Android target bindings (see README: stubs/MvvmCross.Droid): Text, Click,
 // Visibility and Checked of views; any other name is the target's own property.
 using System;
-using System.Reflection;
 using System.Windows.Input;
 using Android.Views;
 using Android.Widget;

@@ -1,5 +1,5 @@
-// Stand-in for MvvmCross's MvxAdapter, MvxListItemView and MvxJavaContainer (see README:
-// stubs/MvvmCross.Droid): list rows made from an item template and bound to their items.
+// Stand-in for MvvmCross's MvxAdapter and MvxListItemView (see README: stubs/MvvmCross.Droid): list
+// rows made from an item template and bound to their items.
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -74,11 +74,6 @@ namespace Cirrious.MvvmCross.Binding.Droid.Views
             return items.IndexOf(item);
         }
 
-        public override Java.Lang.Object GetItem(int position)
-        {
-            return new MvxJavaContainer(items[position]);
-        }
-
         public override long GetItemId(int position)
         {
             return position;
@@ -127,22 +122,6 @@ namespace Cirrious.MvvmCross.Binding.Droid.Views
         {
             get { return bindingContext.DataContext; }
             set { bindingContext.DataContext = value; }
-        }
-    }
-
-    /// <summary>A managed object handed out where Android wants a Java object (adapter items).</summary>
-    public class MvxJavaContainer : Java.Lang.Object
-    {
-        public MvxJavaContainer(object obj)
-        {
-            Object = obj;
-        }
-
-        public object Object { get; private set; }
-
-        public override string ToString()
-        {
-            return Object == null ? "" : Object.ToString();
         }
     }
 }

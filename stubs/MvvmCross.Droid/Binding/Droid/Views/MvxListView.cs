@@ -72,7 +72,7 @@ namespace Cirrious.MvvmCross.Binding.Droid.Views
         }
 
         /// <summary>The item at the selection; setting an item the list holds selects it, any other is ignored.</summary>
-        public new object SelectedItem
+        public object SelectedItem
         {
             get
             {
