@@ -46,6 +46,15 @@ namespace ELLERIX.Webstore.Mobile.Android.Views
 			}
 		}
 
+		protected override void OnResume ()
+		{
+			base.OnResume ();
+			// A sign-in or sign-out since the part loaded marks the view model dirty; the part
+			// loads again so the price shown matches.
+			if (ViewModel.ViewIsDirty && ViewModel.Part != null)
+				ViewModel.Init (ViewModel.Part.VelleRixPartNumber);
+		}
+
 		/// <summary>
 		/// The layout is set here so that the lookups after base.OnCreate find their views.
 		/// </summary>

@@ -35,6 +35,15 @@ namespace ELLERIX.Webstore.Mobile.Android.Views
 			}
 
 		}
+		protected override void OnResume ()
+		{
+			base.OnResume ();
+			// A sign-in or sign-out since the results loaded marks the view model dirty; the same
+			// query runs again from page one so the rows show the matching prices.
+			if (ViewModel.ViewIsDirty)
+				ViewModel.ReloadFromScratch ();
+		}
+
 		private volatile bool isloading = false;
 		private readonly Object lockObj = new Object();
 

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace ELLERIX.Webstore.App.Tests
 {
-    /// <summary>Issue 6: search results with paging, part detail, part image, alternates, add to cart.</summary>
+    /// <summary>Issue 6: search results with paging, part detail, part image, alternates, add to cart; issue 12: a sign-in shows on the screens returned to.</summary>
     public class SearchAndPartTests : IClassFixture<AppFixture>
     {
         readonly AppFixture app;
@@ -66,6 +66,24 @@ namespace ELLERIX.Webstore.App.Tests
             Assert.Contains("[3] location \"Total :\" | locationQuantity \"34\"", screen);
             Assert.Contains("Button loginButton \"Login to see your price\"\n", screen.Replace("\r\n", "\n"));
             Assert.StartsWith("== LoginView", phone.Run("tap loginButton"));
+        }
+
+        [Fact]
+        public void Signing_in_from_the_part_shows_the_customer_price_there_and_back_on_the_results()
+        {
+            string screen;
+            var phone = Search("gauge", out screen);
+            phone.Run("item partsList 0");
+            phone.Run("tap loginButton");
+            phone.Run("type adminusername bsmith");
+            phone.Run("type adminpassword squeegee7");
+            screen = phone.Run("key adminpassword done");
+            Assert.StartsWith("== PartView", screen);
+            Assert.Contains("TextView myPrice \"$17.48\"", screen);
+            screen = phone.Run("back");
+            Assert.StartsWith("== PartsResultsView", screen);
+            Assert.Contains("partNumber \"POL-2008\" | partAvailability \"Available\" | partListPrice \"$18.40\" | partMyPrice \"$17.48\"", screen);
+            Assert.Empty(phone.Crashes);
         }
 
         [Fact]
