@@ -21,7 +21,7 @@ namespace ELLERIX.Webstore.App.Tests
         }
 
         /// <summary>Types the credentials on the login screen and taps Login.</summary>
-        static string SignIn(Phone phone, string username, string password)
+        internal static string SignIn(Phone phone, string username, string password)
         {
             phone.Run("type adminusername " + username);
             phone.Run("type adminpassword " + password);

@@ -75,9 +75,7 @@ namespace ELLERIX.Webstore.App.Tests
             var phone = Search("gauge", out screen);
             phone.Run("item partsList 0");
             phone.Run("tap loginButton");
-            phone.Run("type adminusername bsmith");
-            phone.Run("type adminpassword squeegee7");
-            screen = phone.Run("key adminpassword done");
+            screen = AccountTests.SignIn(phone, "bsmith", "squeegee7");
             Assert.StartsWith("== PartView", screen);
             Assert.Contains("TextView myPrice \"$17.48\"", screen);
             screen = phone.Run("back");
