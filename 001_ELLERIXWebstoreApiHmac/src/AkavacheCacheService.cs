@@ -3,6 +3,7 @@ using ELLERIX.Webstore.Mobile.Core.Services;
 using Akavache;
 using Environment=System.Environment;
 using System.Reactive.Concurrency;
+using System.Reactive.Linq;
 using ELLERIX.Webstore.Mobile.Core.Models;
 using Akavache.Sqlite3;
 using System.Security.Cryptography;
@@ -24,9 +25,12 @@ namespace ELLERIX.Webstore.Api.Hmac
 
 		public T GetItemForKey<T>(string key) where T:class, ICacheable, new() {
 			T item = null;
-			// The item is returned only if the observable has already produced it by the time
-			// Subscribe returns; otherwise the result is null.
-			blobCache.GetObjectAsync<T>(key).Subscribe(x => item = x,HandleException);
+			// Blocks until the lookup completes; a failed lookup yields null.
+			try {
+				item = blobCache.GetObjectAsync<T>(key).Wait();
+			} catch (Exception ex) {
+				HandleException(ex);
+			}
 			return item;
 		}
 
@@ -36,13 +40,17 @@ namespace ELLERIX.Webstore.Api.Hmac
 		}
 
 		/// <summary>
-		/// Returns true only when a non-null item was delivered before Subscribe returned; a lookup
+		/// Returns true only when the completed lookup delivered a non-null item; a lookup
 		/// failure goes to HandleException and yields false.
 		/// </summary>
 		public bool TryGetItemForKey<T>(string key, out T item)where T:class, ICacheable, new()
 		{
 			T cachedItem = null;
-			blobCache.GetObjectAsync<T>(key).Subscribe(x => cachedItem = x,HandleException);
+			try {
+				cachedItem = blobCache.GetObjectAsync<T>(key).Wait();
+			} catch (Exception ex) {
+				HandleException(ex);
+			}
 			item = cachedItem as T;
 			if (item != null) {
 				return true;
