@@ -83,8 +83,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Models
         public PartAvailability Availability
         {
             // The checks run in order: an obsolete part with no alternates is Obsolete, any
-            // alternate wins over stock, and only then is quantity consulted. This getter throws
-            // if AlternatePartNumbers is null.
+            // alternate wins over stock, and only then is quantity consulted.
             get
             {
                 if (IsObsolete && AlternatePartNumbers.Count == 0)
@@ -101,6 +100,11 @@ namespace ELLERIX.Webstore.Mobile.Core.Models
 
         [Ignore]
         public List<string> AlternatePartNumbers { get; set; }
+
+        public Part()
+        {
+            AlternatePartNumbers = new List<string>();
+        }
 
         [JsonIgnore]
         public string ImageUrl
