@@ -367,6 +367,11 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
                         "Unable to Delete My Parts List! Please try again...", response);
                 }
             }
+            else
+            {
+                // Raised before any network call when the stored credentials are not valid.
+                throw new UnauthorizedAccessException("User isn't authenticated");
+            }
         }
 
         #endregion
