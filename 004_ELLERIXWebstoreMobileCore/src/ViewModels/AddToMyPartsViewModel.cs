@@ -85,10 +85,8 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
                             PartsLists = lists;
                             if (defaultListId != 0)
                             {
-                                // First throws if no list has that id. That happens inside the
-                                // main-thread action, after the worker's error handler has been
-                                // left, so IsLoading stays true.
-                                SelectedList = PartsLists.First(x => x.PersonalListID == defaultListId);
+                                // If no list has that id, nothing is preselected.
+                                SelectedList = PartsLists.FirstOrDefault(x => x.PersonalListID == defaultListId);
                             }
 
                             IsLoading = false;
