@@ -101,6 +101,10 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
                                                  // published.
                                                  MvxSingleton<IMvxMainThreadDispatcher>.Instance.RequestMainThreadAction(() => IsSaving = false);
                                                  Messenger.Publish(new EndCurrentViewMessage(this));
+                                             }, exception =>
+                                             {
+                                                 MvxSingleton<IMvxMainThreadDispatcher>.Instance.RequestMainThreadAction(() => IsSaving = false);
+                                                 HandleUnhandleableException(exception);
                                              });
             }
         }
