@@ -185,9 +185,9 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
                 foreach(var entry in CartEntries)
                 {
                     // MyPrice has its first character, the currency symbol, removed before
-                    // parsing. Convert.ToDecimal uses the current culture. For example, "$12.50" x
+                    // parsing. Convert.ToDecimal uses the invariant culture. For example, "$12.50" x
                     // 3 adds 37.50.
-                    result += Convert.ToDecimal(entry.Part.MyPrice.Remove(0, 1)) * entry.Quantity;
+                    result += Convert.ToDecimal(entry.Part.MyPrice.Remove(0, 1), CultureInfo.InvariantCulture) * entry.Quantity;
                 }
                 // Formatted with en-US so the total always shows "$" and a dot decimal, whatever
                 // the device locale.
