@@ -154,9 +154,9 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
         {
             if (Convert.ToInt32(Quantity) > 0)
             {
-                // A minimum order quantity of zero makes this modulo throw DivideByZeroException,
-                // which AddPartToCart does not catch.
-                var validQuantity = Convert.ToInt32(Quantity) % Convert.ToInt32(Part.MinimumOrderQuantity);
+                // A minimum order quantity of zero places no multiple rule on the quantity.
+                var minimum = Convert.ToInt32(Part.MinimumOrderQuantity);
+                var validQuantity = minimum == 0 ? 0 : Convert.ToInt32(Quantity) % minimum;
                 if (validQuantity == 0)
                     return true;
                 else
