@@ -147,13 +147,25 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
         }
 
         /// <summary>
-        /// Runs synchronously on the calling thread. It needs Results from an earlier load;
-        /// otherwise the Links call throws.
+        /// Runs synchronously on the calling thread. It does nothing until an earlier load has set
+        /// Results; a failed fetch ends IsLoadingNextPage and is reported.
         /// </summary>
         public void LoadNextPage()
         {
+            if (this.results == null)
+                return;
             IsLoadingNextPage = true;
-            var nextPageResults = searchService.GetNextPage(this.results);
+            PartsResults nextPageResults;
+            try
+            {
+                nextPageResults = searchService.GetNextPage(this.results);
+            }
+            catch (Exception error)
+            {
+                IsLoadingNextPage = false;
+                HandleUnhandleableException(error);
+                return;
+            }
             // Links are replaced rather than merged, so they always describe the latest page
             // fetched.
             Results.Links.Clear();
