@@ -173,7 +173,11 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
                                                                                                                                            ShowViewModel<MyPartsViewModel>();
                                                                                                                                            Messenger.Publish(new NavigateToPreviousViewMessage(this, 2));
                                                                                                                                            Messenger.Publish(new UserNotificationMessage(this, "List deleted", "List has been deleted..."));
-                                                                                                                                       }, HandleUnhandleableException);
+                                                                                                                                       }, exception =>
+                                                                                                                                       {
+                                                                                                                                           MvxSingleton<IMvxMainThreadDispatcher>.Instance.RequestMainThreadAction(() => IsDeleting = false);
+                                                                                                                                           HandleUnhandleableException(exception);
+                                                                                                                                       });
                                                                                                       }
                                                     , () => { }));
             }
