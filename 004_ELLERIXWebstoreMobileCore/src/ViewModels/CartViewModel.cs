@@ -265,12 +265,12 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
                             // Prices are stored as text like "$12.50"; the dollar sign is stripped
                             // before parsing. A price of $12.50 at quantity 4 adds 50.00. Text
                             // that is empty or unparseable makes the whole getter throw.
-                            decimal mypartPrice = Convert.ToDecimal(item.Part.MyPrice.Replace("$", "").Trim());
+                            decimal mypartPrice = Convert.ToDecimal(item.Part.MyPrice.Replace("$", "").Trim(), CultureInfo.InvariantCulture);
                             total += (mypartPrice * item.Quantity);
                         }
                         else
                         {
-                            decimal listpartPrice = Convert.ToDecimal(item.Part.ListPrice.Replace("$", "").Trim());
+                            decimal listpartPrice = Convert.ToDecimal(item.Part.ListPrice.Replace("$", "").Trim(), CultureInfo.InvariantCulture);
                             total += (listpartPrice * item.Quantity);
                         }
                     }
