@@ -44,10 +44,11 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
         }
         void UpdateQuantity()
         {
-            // MinimumOrderQuantity is converted each time; if it is zero the modulo throws, so the
-            // part must carry a positive minimum. With a minimum of 5, a quantity of 15 passes and
-            // 12 is rejected.
-            int result = this.Quantity % Convert.ToInt32(this.Part.MinimumOrderQuantity);
+            // MinimumOrderQuantity is converted each time; a minimum of zero places no multiple
+            // rule on the quantity. With a minimum of 5, a quantity of 15 passes and 12 is
+            // rejected.
+            var minimum = Convert.ToInt32(this.Part.MinimumOrderQuantity);
+            int result = minimum == 0 ? 0 : this.Quantity % minimum;
             if (result == 0)
             {
                 // Only a quantity that passes becomes the fallback; rejected input never
