@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -93,12 +94,23 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
 
         /// <summary>
         /// The fetch runs on the calling thread. The links are swapped for the new page's links
-        /// before its orders are appended, so HasNextPage reflects the page just loaded.
+        /// before its orders are appended, so HasNextPage reflects the page just loaded. A failed
+        /// fetch ends IsLoadingNextPage and is reported.
         /// </summary>
         public void  GetNextPage()
         {
             IsLoadingNextPage = true;
-            var result = orderService.GetNextPageOfOrderHistory(orderHistory);
+            OrderHistory result;
+            try
+            {
+                result = orderService.GetNextPageOfOrderHistory(orderHistory);
+            }
+            catch (Exception error)
+            {
+                IsLoadingNextPage = false;
+                HandleUnhandleableException(error);
+                return;
+            }
             orderHistory.Links.Clear();
             orderHistory.Links.AddRange(result.Links);
             MvxSingleton<IMvxMainThreadDispatcher>.Instance.RequestMainThreadAction(()=>
