@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Linq;
 using Device;
 using Xunit;
@@ -196,6 +197,25 @@ namespace ELLERIX.Webstore.App.Tests
             Assert.StartsWith("== PartsSearchView", phone.Run("dialog OK"));
             Assert.Contains("totalItems \"0 items\"", phone.Run("menu Cart"));
             Assert.Empty(phone.Crashes);
+        }
+
+        [Fact]
+        public void On_a_phone_that_writes_a_decimal_comma_the_cart_and_review_subtotals_stay_in_dollars_and_cents()
+        {
+            var culture = CultureInfo.DefaultThreadCurrentCulture;
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var phone = WithCart("nozzle", 5);
+                Assert.Contains("subTotal \"Subtotal : $62.50\"", phone.Run("menu Cart"));
+                ToShipping(phone, "jdoe", "brush2024");
+                Assert.Contains("subTotal \"Subtotal before Tax/S&H: $53.15\"", ToReview(phone, "PO-106"));
+                Assert.Empty(phone.Crashes);
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = culture;
+            }
         }
 
         /// <summary>A fresh phone with the part found by the search in its cart.</summary>
