@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
+using Cirrious.CrossCore;
 using Cirrious.MvvmCross.Plugins.Messenger;
 using ELLERIX.Webstore.Mobile.Core.Messages;
 using ELLERIX.Webstore.Mobile.Core.Models;
 using ELLERIX.Webstore.Mobile.Core.Services;
+using ELLERIX.Webstore.Mobile.Core.ViewModels;
 using Xunit;
 
 namespace ELLERIX.Webstore.Core.Tests
@@ -49,6 +52,27 @@ namespace ELLERIX.Webstore.Core.Tests
             var line = Assert.Single(cart.Cart.CartEntries);
             Assert.Equal("A1", line.Id);
             Assert.Equal(6, line.Quantity);
+        }
+
+        [Fact]
+        public void APartWithNoMinimumOrderQuantityGoesToTheCartAndItsLineTakesAnyQuantity()
+        {
+            var part = new Part { VelleRixPartNumber = "Z1", MinimumOrderQuantity = "0" };
+            var partScreen = Mvx.IocConstruct<PartViewModel>();
+            partScreen.Part = part;
+            partScreen.Quantity = "3";
+            partScreen.AddToCartCommand.Execute(null);
+            Assert.Equal("Success: Part Added To Cart", Assert.Single(app.Notices));
+
+            var cartScreen = Mvx.IocConstruct<CartViewModel>();
+            var line = Mvx.IocConstruct<CartEntryViewModel>();
+            line.Part = part;
+            line.CartViewModel = cartScreen;
+            cartScreen.CartItems = new ObservableCollection<CartEntryViewModel> { line };
+            line.Quantity = 7;
+            line.UpdateQuantityCommand.Execute(null);
+
+            Assert.Equal(7, Assert.Single(app.Resolve<ICartService>().Cart.CartEntries).Quantity);
         }
 
         [Fact]
