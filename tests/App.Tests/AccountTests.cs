@@ -8,7 +8,7 @@ using Xunit;
 namespace ELLERIX.Webstore.App.Tests
 {
     /// <summary>
-    /// Issue 8: login and logout, My Parts, add to My Parts, order history and FirstView on the
+    /// Login and logout, My Parts, add to My Parts, order history and FirstView on the
     /// device. jdoe's lists are changed only by the My Parts test, bsmith's only by the add test.
     /// </summary>
     public class AccountTests : IClassFixture<AppFixture>

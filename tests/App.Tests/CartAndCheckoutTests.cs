@@ -6,7 +6,7 @@ using Xunit;
 namespace ELLERIX.Webstore.App.Tests
 {
     /// <summary>
-    /// Issue 7: the cart and the checkout (login, shipping, new address, payment, review, submit)
+    /// The cart and the checkout (login, shipping, new address, payment, review, submit)
     /// on the device. Seed facts: "nozzle" finds POL-2006 ($12.50, multiples of 5; jdoe pays
     /// $10.63), "gauge" POL-2008 ($18.40); jdoe has two addresses, three cards (MC expired) and
     /// $120 of credit; cwebb has no address.

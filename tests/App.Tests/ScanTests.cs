@@ -3,7 +3,7 @@ using Xunit;
 
 namespace ELLERIX.Webstore.App.Tests
 {
-    /// <summary>Issue 9: the search screen's barcode button and the scan screen behind the scanner's licence check.</summary>
+    /// <summary>The search screen's barcode button and the scan screen behind the scanner's licence check.</summary>
     public class ScanTests : IClassFixture<AppFixture>
     {
         readonly AppFixture app;

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace ELLERIX.Webstore.App.Tests
 {
-    /// <summary>Issue 6: search results with paging, part detail, part image, alternates, add to cart; issue 12: a sign-in shows on the screens returned to.</summary>
+    /// <summary>Search results with paging, part detail, part image, alternates, add to cart; a sign-in shows on the screens returned to.</summary>
     public class SearchAndPartTests : IClassFixture<AppFixture>
     {
         readonly AppFixture app;

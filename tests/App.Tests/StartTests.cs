@@ -2,7 +2,7 @@ using Xunit;
 
 namespace ELLERIX.Webstore.App.Tests
 {
-    /// <summary>Issue 5: the app starts on the device and lands on the search screen.</summary>
+    /// <summary>The app starts on the device and lands on the search screen.</summary>
     public class StartTests : IClassFixture<AppFixture>
     {
         readonly AppFixture app;
