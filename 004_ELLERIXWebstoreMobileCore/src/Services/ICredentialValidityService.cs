@@ -4,6 +4,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
 {
     /// <summary>
     /// Gives the current login validity, re-checks it against the server, or clears it.
+    /// Registered as a lazy singleton, so validity state is shared until Reset.
     /// </summary>
     public interface ICredentialValidityService
     {
