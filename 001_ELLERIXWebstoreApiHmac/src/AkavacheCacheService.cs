@@ -61,9 +61,9 @@ namespace ELLERIX.Webstore.Api.Hmac
 
 		}
 
-		public void RemoveItem<T> (T validity) where T: class, ICacheable, new()
+		public void RemoveItem<T> (T item) where T: class, ICacheable, new()
 		{
-			blobCache.Invalidate(validity.CacheKey);
+			blobCache.Invalidate(item.CacheKey);
 		}
 
 		public void RemoveItemByKey <T>(string key) where T:class, ICacheable, new()
@@ -76,9 +76,9 @@ namespace ELLERIX.Webstore.Api.Hmac
 		/// of the app.
 		/// </summary>
 		public static ICacheService Create() {			
-			var currentApplicationDownload = Environment.GetFolderPath (System.Environment.SpecialFolder.Personal);
+			var personalFolder = Environment.GetFolderPath (System.Environment.SpecialFolder.Personal);
 			return new AkavacheCacheService (
-				new SqlitePersistentBlobCache(currentApplicationDownload + "/3wirecachedb.db")
+				new SqlitePersistentBlobCache(personalFolder + "/3wirecachedb.db")
 			);
 		}
 	}

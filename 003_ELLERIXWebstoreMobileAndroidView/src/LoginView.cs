@@ -50,7 +50,7 @@ namespace ELLERIX.Webstore.Mobile.Android.Views
             this.SetContentView(Resource.Layout.LoginView);
 
             brandUtil = new BrandUtil(this);
-            var web1 = FindViewById<WebView>(Resource.Id.ForgotUU_PWD_FAQwebView1);
+            var helpWebView = FindViewById<WebView>(Resource.Id.ForgotUU_PWD_FAQwebView1);
             // If the help page can't be read or branded, the web view stays empty and sign-in
             // still works.
             try
@@ -61,16 +61,15 @@ namespace ELLERIX.Webstore.Mobile.Android.Views
                 {
                     sb.Append(sr.ReadToEnd());
                 }
-                var stringString = sb.ToString();
 
                 // Each branding pass works on the output of the one before it, so all four
                 // substitutions end up in the HTML that is loaded.
-                var newhtml = brandUtil.ChangeBrandedColorInHTMLString(stringString, "LoginBrandedColor");
+                var newhtml = brandUtil.ChangeBrandedColorInHTMLString(sb.ToString(), "LoginBrandedColor");
                 newhtml = brandUtil.ChangeAnchorInHTMLString(newhtml, "LoginBrandedTermCond");
                 newhtml = brandUtil.ChangeAnchorInHTMLString(newhtml, "LoginBrandedUseridPwd");
                 newhtml = brandUtil.ChangeBrandedTextInHTMLString(newhtml, "LoginBrandedName");
 
-                web1.LoadData(newhtml, "text/html", "UTF-8");
+                helpWebView.LoadData(newhtml, "text/html", "UTF-8");
             }
             catch (Exception ex)
             {

@@ -61,8 +61,8 @@ namespace ELLERIX.Webstore.Mobile.Android.Views
         {
             // The tracking URL is handed to whichever app handles a view intent for it, usually
             // the browser.
-            var launchPackageTracking = global::Android.Net.Uri.Parse(trackPackageMessage.TrackingUrl);
-            var intent = new Intent(Intent.ActionView, launchPackageTracking);
+            var trackingUri = global::Android.Net.Uri.Parse(trackPackageMessage.TrackingUrl);
+            var intent = new Intent(Intent.ActionView, trackingUri);
             this.StartActivity(intent);
         }
 	}

@@ -30,8 +30,8 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
         #endregion
         #region Constructors
 
-        public CartViewModel(ICartService cartService, ICredentialValidityService userService, IPartService partService, IBackgroundThreadDispatcher dispatcher, IMvxMessenger messenger)
-            : base(userService, dispatcher, messenger)
+        public CartViewModel(ICartService cartService, ICredentialValidityService credentialValidityService, IPartService partService, IBackgroundThreadDispatcher dispatcher, IMvxMessenger messenger)
+            : base(credentialValidityService, dispatcher, messenger)
         {
             this.partService = partService;
             this.cartService = cartService;
@@ -254,8 +254,8 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
             {
                 decimal total = new decimal(0);
                 // Login state is read once so every row is priced the same way.
-                var credentialValidityDelegate = CredentialValidityService.GetCredentialValidity();
-                bool isLoggedIn = credentialValidityDelegate.IsValid;
+                var credentialValidity = CredentialValidityService.GetCredentialValidity();
+                bool isLoggedIn = credentialValidity.IsValid;
                 if (CartItems != null)
                 {
                     foreach (CartEntryViewModel item in CartItems)

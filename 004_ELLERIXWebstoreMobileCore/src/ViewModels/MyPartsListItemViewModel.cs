@@ -19,8 +19,8 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
         /// </summary>
         private string brandedPartLabelText;
 
-        public MyPartsListItemViewModel(ICredentialValidityService userService, IPartService partService, ICartService cartService, IBackgroundThreadDispatcher dispatcher, ICustomerService customerService, IMvxMessenger messenger)
-            :base(userService, partService, cartService, dispatcher, messenger)
+        public MyPartsListItemViewModel(ICredentialValidityService credentialValidityService, IPartService partService, ICartService cartService, IBackgroundThreadDispatcher dispatcher, ICustomerService customerService, IMvxMessenger messenger)
+            :base(credentialValidityService, partService, cartService, dispatcher, messenger)
         {
             this.customerService = customerService;
         }

@@ -47,9 +47,9 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
             {
                 // A bare list carrying only a "_self" link is enough for the service to locate the
                 // parts, so no other field of the list is filled in.
-                var meme = new MyPartsList();
-                meme.Links.Add(new HalLink {Href = listLink, IsTemplated = false, Rel = "_self"});
-                var list = customerService.GetPartsForMyPartsList(meme);
+                var listPlaceHolder = new MyPartsList();
+                listPlaceHolder.Links.Add(new HalLink {Href = listLink, IsTemplated = false, Rel = "_self"});
+                var list = customerService.GetPartsForMyPartsList(listPlaceHolder);
                 MvxSingleton<IMvxMainThreadDispatcher>.Instance.RequestMainThreadAction(()=>
                 {
                     MyPartsList = list;

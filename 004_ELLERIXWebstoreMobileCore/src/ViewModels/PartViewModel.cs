@@ -26,8 +26,8 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
         private string quantity;
         private string brandedPartLabelText;
 
-        public PartViewModel(ICredentialValidityService userService,  IPartService partService, ICartService cartService, IBackgroundThreadDispatcher dispatcher, IMvxMessenger messenger)
-            :base(userService, dispatcher, messenger)
+        public PartViewModel(ICredentialValidityService credentialValidityService,  IPartService partService, ICartService cartService, IBackgroundThreadDispatcher dispatcher, IMvxMessenger messenger)
+            :base(credentialValidityService, dispatcher, messenger)
         {
             this.partService = partService;
             this.cartService = cartService;

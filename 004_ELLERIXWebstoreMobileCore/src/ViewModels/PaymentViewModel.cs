@@ -89,10 +89,10 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
             IsLoading = true;
             ThreadDispatcher.Execute(() =>
             {
-                var fetchedCreditCards = customerService.GetPaymentMethodsForCustomer();
-                ICollection<PaymentMethod> creditCardsFromServer = fetchedCreditCards.PaymentMethods;
-                var creditLineValue = fetchedCreditCards.CreditLine;
-                var canChargeToAccount = fetchedCreditCards.CanChargeToAccount;
+                var paymentMethodResults = customerService.GetPaymentMethodsForCustomer();
+                ICollection<PaymentMethod> creditCardsFromServer = paymentMethodResults.PaymentMethods;
+                var creditLineValue = paymentMethodResults.CreditLine;
+                var canChargeToAccount = paymentMethodResults.CanChargeToAccount;
                 order = orderService.GetOrderInProgress();
                 MvxSingleton<IMvxMainThreadDispatcher>.Instance.RequestMainThreadAction(() =>
                 {

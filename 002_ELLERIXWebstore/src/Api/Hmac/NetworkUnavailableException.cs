@@ -7,8 +7,8 @@ namespace ELLERIX.Webstore.Api.Hmac
     /// </summary>
     public class NetworkUnavailableException : Exception
     {
-        public NetworkUnavailableException(string itAppearsThereIsNoDataConnection) 
-            : base(itAppearsThereIsNoDataConnection)
+        public NetworkUnavailableException(string message) 
+            : base(message)
         {
         }
     }

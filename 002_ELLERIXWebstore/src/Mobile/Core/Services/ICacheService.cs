@@ -14,7 +14,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
         /// Returns false instead of throwing when the key is missing.
         /// </summary>
         bool TryGetItemForKey<T>(string key, out T item) where T : class, ICacheable, new();
-        void RemoveItem<T>(T validity) where T : class, ICacheable, new();
+        void RemoveItem<T>(T item) where T : class, ICacheable, new();
         void RemoveItemByKey<T>(string key) where T : class, ICacheable, new();
     }
 }
