@@ -18,7 +18,7 @@ namespace ELLERIX.Webstore.Mobile.Android.Views
             set { base.ViewModel = value; }
         }
 
-        private MvxSubscriptionToken endViewSubScription;
+        private MvxSubscriptionToken endViewSubscription;
 
         private Button newListButton;
 
@@ -36,7 +36,7 @@ namespace ELLERIX.Webstore.Mobile.Android.Views
             // The subscription and click handler are added in OnResume and removed in OnPause. The
             // screen therefore reacts only while in the foreground and never holds duplicate
             // handlers.
-            endViewSubScription = ViewModel.Messenger.SubscribeOnMainThread<EndCurrentViewMessage>(EndView);
+            endViewSubscription = ViewModel.Messenger.SubscribeOnMainThread<EndCurrentViewMessage>(EndView);
             
             newListButton.Click += EndViewHandler;
         }
@@ -51,7 +51,7 @@ namespace ELLERIX.Webstore.Mobile.Android.Views
         {
             base.OnPause();
 
-            endViewSubScription.Dispose();
+            endViewSubscription.Dispose();
 
             newListButton.Click -= EndViewHandler;
         }

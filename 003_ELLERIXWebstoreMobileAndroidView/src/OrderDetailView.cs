@@ -39,7 +39,7 @@ namespace ELLERIX.Webstore.Mobile.Android.Views
 			}
         }
 
-        MvxSubscriptionToken trackPackageSubscrition;
+        MvxSubscriptionToken trackPackageSubscription;
 
         protected override void OnResume()
         {
@@ -47,14 +47,14 @@ namespace ELLERIX.Webstore.Mobile.Android.Views
 
             // Subscribed only while the screen is resumed. The token is kept so OnPause can
             // dispose it and stop tracking requests while the screen is hidden.
-            trackPackageSubscrition = Mvx.Resolve<IMvxMessenger>().Subscribe<TrackPackageMessage>(HandlePackageTracking);
+            trackPackageSubscription = Mvx.Resolve<IMvxMessenger>().Subscribe<TrackPackageMessage>(HandlePackageTracking);
         }
 
         protected override void OnPause()
         {
             base.OnPause();
 
-            trackPackageSubscrition.Dispose();
+            trackPackageSubscription.Dispose();
         }
 
         void HandlePackageTracking(TrackPackageMessage trackPackageMessage)

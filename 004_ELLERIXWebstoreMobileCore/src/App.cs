@@ -29,7 +29,7 @@ namespace ELLERIX.Webstore.Mobile.Core
 
             InitialisePlugins();
 
-            InitaliseServices();
+            InitialiseServices();
 
             InitialiseStartNavigation();
 
@@ -44,7 +44,7 @@ namespace ELLERIX.Webstore.Mobile.Core
             Cirrious.MvvmCross.Plugins.Sqlite.PluginLoader.Instance.EnsureLoaded();
         }
 
-        void InitaliseServices()
+        void InitialiseServices()
         {
             AppTrace.Trace("Initialising services");
 

@@ -88,7 +88,7 @@ namespace ELLERIX.Webstore.Core.Tests
                 PaymentMethodId = "C1", PaymentMethodText = "1234", CardType = "01",
                 BillingAddress = new Address { AddressId = "S1", CompanyName = "Bill Co", IsBillTo = "Y" }
             };
-            orders.SaveOrderInProgess(order);
+            orders.SaveOrderInProgress(order);
 
             var saved = orders.GetOrderInProgress();
 

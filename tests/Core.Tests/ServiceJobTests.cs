@@ -43,11 +43,11 @@ namespace ELLERIX.Webstore.Core.Tests
             app.Resolve<ICartService>().AddItemToCart(new CartEntry { Id = "ARD-1001", Quantity = 1 });
             app.Resolve<ICartService>().AddItemToCart(new CartEntry { Id = "POL-2007", Quantity = 2 });
             var order = orders.GetOrderInProgress();
-            order.ShippingAddress = customer.GetAdddressesForCustomer().First(a => a.IsPrimary);
+            order.ShippingAddress = customer.GetAddressesForCustomer().First(a => a.IsPrimary);
             order.ShippingAddress.IsSelectedShippingAddress = true;
             order.ShippingMethod = customer.GetDefaultShippingCarrier();
             order.PaymentMethod = payment(customer.GetPaymentMethodsForCustomer());
-            orders.SaveOrderInProgess(order);
+            orders.SaveOrderInProgress(order);
             order = orders.GetOrderInProgress();
             order.ReferenceNumber = "PO-77";
             return order;
@@ -111,7 +111,7 @@ namespace ELLERIX.Webstore.Core.Tests
             var saved = customer.SaveNewShippingAddress(new Address { CompanyName = "New Dock", AddressLine1 = "1 Main St", City = "Dallas", State = "TX", Zip = "75202" });
 
             Assert.NotNull(saved.AddressId);
-            Assert.Contains(customer.GetAdddressesForCustomer(), a => a.AddressId == saved.AddressId && a.CompanyName == "New Dock");
+            Assert.Contains(customer.GetAddressesForCustomer(), a => a.AddressId == saved.AddressId && a.CompanyName == "New Dock");
             Assert.Throws<AddressSaveException>(() =>
                 customer.SaveNewShippingAddress(new Address { CompanyName = "Nowhere", City = "Nowhere", State = "ZZ", Zip = "00000" }));
         }

@@ -21,9 +21,9 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
     public class CustomerService : ICustomerService
     {
         /// <summary>
-        /// The validty service.
+        /// The validity service.
         /// </summary>
-       private readonly ICredentialValidityService validtyService;
+       private readonly ICredentialValidityService validityService;
 
         /// <summary>
         /// The validity.
@@ -56,7 +56,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
         {
             // The validity is not fetched here; each secured method fetches it lazily on first
             // use, so building the service makes no network call.
-            this.validtyService = validityService;
+            this.validityService = validityService;
             this.messenger = messenger;
             this.restClient = restClient;
         }
@@ -102,7 +102,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
             {
                 // Cached after the first call, so a later change in the user's credentials is not
                 // picked up by this instance.
-                this.validity = this.validtyService.GetCredentialValidity();
+                this.validity = this.validityService.GetCredentialValidity();
             }
 
             // Check validity
@@ -137,7 +137,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
             {
                 // Same lazy, cached fetch as the other secured methods; the first secured call of
                 // any kind fills it.
-                this.validity = this.validtyService.GetCredentialValidity();
+                this.validity = this.validityService.GetCredentialValidity();
             }
 
             // Check validity
@@ -179,7 +179,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
             if (this.validity == null)
             {
                 // Cached validity is shared by every secured method of this instance.
-                this.validity = this.validtyService.GetCredentialValidity();
+                this.validity = this.validityService.GetCredentialValidity();
             }
 
             // Check if valid
@@ -222,7 +222,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
             if (this.validity == null)
             {
                 // Cached validity is shared by every secured method of this instance.
-                this.validity = this.validtyService.GetCredentialValidity();
+                this.validity = this.validityService.GetCredentialValidity();
             }
 
             // Check if valid
@@ -270,7 +270,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
             if (this.validity == null)
             {
                 // Cached validity is shared by every secured method of this instance.
-                this.validity = this.validtyService.GetCredentialValidity();
+                this.validity = this.validityService.GetCredentialValidity();
             }
 
             // Check if valid
@@ -310,7 +310,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
             if (this.validity == null)
             {
                 // Cached validity is shared by every secured method of this instance.
-                this.validity = this.validtyService.GetCredentialValidity();
+                this.validity = this.validityService.GetCredentialValidity();
             }
 
             // Check if valid
@@ -348,7 +348,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
             if (this.validity == null)
             {
                 // Cached validity is shared by every secured method of this instance.
-                this.validity = this.validtyService.GetCredentialValidity();
+                this.validity = this.validityService.GetCredentialValidity();
             }
 
             // Check if valid
@@ -397,7 +397,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
             if (this.validity == null)
             {
                 // Cached validity is shared by every secured method of this instance.
-                this.validity = this.validtyService.GetCredentialValidity();
+                this.validity = this.validityService.GetCredentialValidity();
             }
 
             // Check if valid
@@ -430,7 +430,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
         }
 
         /// <summary>
-        /// The get adddresses for customer.
+        /// The get addresses for customer.
         /// </summary>
         /// <returns>
         /// The <see cref="ICollection{Address}"/>.
@@ -439,13 +439,13 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
         /// </exception>
         /// <exception cref="UnexpectedHttpStatusCodeException">
         /// </exception>
-        public ICollection<Address> GetAdddressesForCustomer()
+        public ICollection<Address> GetAddressesForCustomer()
         {
             // Lets get our credentials
             if (this.validity == null)
             {
                 // Cached validity is shared by every secured method of this instance.
-                this.validity = this.validtyService.GetCredentialValidity();
+                this.validity = this.validityService.GetCredentialValidity();
             }
 
             // Check if valid
@@ -488,7 +488,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
             // Cached validity is shared by every secured method of this instance.
             if (this.validity == null)
             {
-                this.validity = this.validtyService.GetCredentialValidity();
+                this.validity = this.validityService.GetCredentialValidity();
             }
 
             // Raised before any network call when the stored credentials are not valid.

@@ -9,7 +9,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
     /// </summary>
     public interface ICustomerService
     {
-        ICollection<Address> GetAdddressesForCustomer();
+        ICollection<Address> GetAddressesForCustomer();
         PaymentMethodResults GetPaymentMethodsForCustomer();
         ICollection<ShippingMethod> GetShippingMethods();
         CreditLine GetCustomerCreditLine();

@@ -5,7 +5,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
     public interface IOrderService
     {
         Order GetOrderInProgress();
-        void SaveOrderInProgess(Order order);
+        void SaveOrderInProgress(Order order);
         bool PlaceOrder(Order order);
         OrderHistory GetOrderHistory();
         void ClearOrder();

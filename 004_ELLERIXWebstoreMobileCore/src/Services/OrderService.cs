@@ -26,10 +26,10 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
         //Ensure thread safety for lock on orders
         private object lockObject = new object();
 
-        public OrderService(ICartService cartService, ISQLiteConnectionFactory sqlLiteFactory, IRestClient restClient, IMvxMessenger messsenger, ICredentialValidityService validityService)
+        public OrderService(ICartService cartService, ISQLiteConnectionFactory sqlLiteFactory, IRestClient restClient, IMvxMessenger messenger, ICredentialValidityService validityService)
         {
             this.validityService = validityService;
-            this.messenger = messsenger;
+            this.messenger = messenger;
             this.restClient = restClient;
             this.cartService = cartService;
 
@@ -48,7 +48,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
             Order order = cartService.Cart.AsNewOrder();
             lock (lockObject)
             {
-                // SingleOrDefault throws if more than one row matches, so SaveOrderInProgess must
+                // SingleOrDefault throws if more than one row matches, so SaveOrderInProgress must
                 // clear the table before each write.
                 var addy = connection.Table<Address>().SingleOrDefault(x => x.IsSelectedShippingAddress);
                 // The bill-to address is kept apart from the shipping address by excluding rows
@@ -77,7 +77,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
         /// <param name="order">
         /// The order.
         /// </param>
-        public void SaveOrderInProgess(Order order)
+        public void SaveOrderInProgress(Order order)
         {
             lock (lockObject)
             {

@@ -74,7 +74,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
                 savedAddress.IsSelectedShippingAddress = true;
                 var order = orderService.GetOrderInProgress();
                 order.ShippingAddress = savedAddress;
-                orderService.SaveOrderInProgess(order);
+                orderService.SaveOrderInProgress(order);
                 MvxSingleton<IMvxMainThreadDispatcher>.Instance.RequestMainThreadAction(() =>
                 {
                     IsLoading = false;

@@ -165,7 +165,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
             // using a background thread (through in the ioc container) is required since the service will probably make a long running web call. This method construct a new background thread for execution and completion
             ThreadDispatcher.Execute(() =>
             {
-                IList<CartEntryViewModel> cartEntires = new List<CartEntryViewModel>();
+                IList<CartEntryViewModel> cartEntries = new List<CartEntryViewModel>();
                 Cart currentCart = cartService.Cart;
                 foreach (CartEntry entry in currentCart.CartEntries)
                 {
@@ -177,7 +177,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
                     // this does repeated network calls
                     viewModel.Part = partService.GetPartByPartNumber(entry.Id);
                     viewModel.BrandedPartLabelText = this.BrandedPartLabelText;
-                    cartEntires.Add(viewModel);
+                    cartEntries.Add(viewModel);
                 }
                 // every thread must have a synchronization context; the ui thread or in our case the Main Thread is setted in the Main Thread Dispatcher singleton available to all projects in the solution in favor of using inside a ViewModel
                 MvxSingleton<IMvxMainThreadDispatcher>.Instance.RequestMainThreadAction
@@ -186,7 +186,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
                     {
                         // Assigning the property, not clearing the field, raises the totals and
                         // the collection change together.
-                        CartItems = new ObservableCollection<CartEntryViewModel>(cartEntires);
+                        CartItems = new ObservableCollection<CartEntryViewModel>(cartEntries);
                         IsLoading = false;
                     }
                 );

@@ -39,20 +39,20 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
         /// </summary>
         private void HandlePart(Part part)
         {
-            var qauntities = new List<Row>();
-            qauntities.Add(new Row("Location", "Quantity"));
+            var quantities = new List<Row>();
+            quantities.Add(new Row("Location", "Quantity"));
             foreach (var q in part.LocationQuantities)
             {
-                qauntities.Add(new Row(q.Key + " : ", q.Value));
+                quantities.Add(new Row(q.Key + " : ", q.Value));
             }
-            qauntities.Add(new Row("Total :", part.QuantityAvailability));
+            quantities.Add(new Row("Total :", part.QuantityAvailability));
             // Quantity is preset to the minimum order quantity so the default entry is a valid
             // multiple.
             Quantity = part.MinimumOrderQuantity;
             // Part is set before LocationQuantities because setting Part raises change for every
             // property.
             Part = part;
-            LocationQuantities = qauntities;
+            LocationQuantities = quantities;
             IsLoading = false;
         }
 

@@ -26,7 +26,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
         private bool shouldShowHeader;
         private ICollection<PartViewModel> parts;
         private ICartService cartService;
-        private string alteratePartsUrl;
+        private string alternatePartsUrl;
         public string TotalResultsCount { get; set; }
         public bool ShouldShowLoginHeader {
             get { return !IsLoggedIn; }
@@ -46,12 +46,12 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
         public void Init(string searchText, string alternatePartsUrl = null)
         {
             IsLoading = true;
-            alteratePartsUrl = alternatePartsUrl;
+            this.alternatePartsUrl = alternatePartsUrl;
             if (alternatePartsUrl != null)
             {
                 ThreadDispatcher.Execute(() =>
                 {
-                    var altParts = searchService.GetAlternateParts(alteratePartsUrl);
+                    var altParts = searchService.GetAlternateParts(alternatePartsUrl);
                     MvxSingleton<IMvxMainThreadDispatcher>.Instance.RequestMainThreadAction(() => HandlePartResults(altParts));
                 }, HandleError);
             }
@@ -73,11 +73,11 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
             // not a page to append.
             results = null;
             IsLoading = true;
-            if (!string.IsNullOrEmpty(alteratePartsUrl))
+            if (!string.IsNullOrEmpty(alternatePartsUrl))
             {
                 ThreadDispatcher.Execute(() =>
                 {
-                    var altParts = searchService.GetAlternateParts(alteratePartsUrl);
+                    var altParts = searchService.GetAlternateParts(alternatePartsUrl);
                     MvxSingleton<IMvxMainThreadDispatcher>.Instance.RequestMainThreadAction(() => HandlePartResults(altParts));
                     // Set from the background thread, and possibly before the queued main-thread
                     // handler runs. HandlePartResults also clears IsLoading.

@@ -143,7 +143,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
             if (!IsValid()) return;
             // The order is saved before navigating because OrderViewModel reloads it from the
             // order service, not from this instance.
-            orderService.SaveOrderInProgess(order);
+            orderService.SaveOrderInProgress(order);
             // The reference number is passed as a parameter, not saved on the order, since
             // OrderViewModel applies it itself.
             ShowViewModel<OrderViewModel>(new { referenceNumber = referenceNumber });

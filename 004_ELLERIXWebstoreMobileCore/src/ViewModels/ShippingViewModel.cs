@@ -67,9 +67,9 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
             {
                 var currentOrder = orderService.GetOrderInProgress();
 
-                var addressesFromServer = customerService.GetAdddressesForCustomer();
+                var addressesFromServer = customerService.GetAddressesForCustomer();
                 var shippingMethodsFromServer = customerService.GetShippingMethods();
-                var defaltCarrier = customerService.GetDefaultShippingCarrier();
+                var defaultCarrier = customerService.GetDefaultShippingCarrier();
                 var addressList = new List<AddressViewModel>();
                 MvxSingleton<IMvxMainThreadDispatcher>.Instance.RequestMainThreadAction(() =>
                 {
@@ -85,9 +85,9 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
                     Addresses = addressList;
                     ShippingMethods = shippingMethodsFromServer;
 
-                    if (defaltCarrier != null)
+                    if (defaultCarrier != null)
                     {
-                        SelectedShippingMethod = defaltCarrier;
+                        SelectedShippingMethod = defaultCarrier;
                     }
                     else
                     {
@@ -182,7 +182,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
 			}
 			// The order is saved before navigating so the address screen can load it as the order
 			// in progress.
-			orderService.SaveOrderInProgess(order);
+			orderService.SaveOrderInProgress(order);
 			ShowViewModel<AddressViewModel>();
 		}
 
@@ -224,7 +224,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
 		{
 			if (!IsValid()) { return; }
 
-			orderService.SaveOrderInProgess(order);
+			orderService.SaveOrderInProgress(order);
 			ShowViewModel<PaymentViewModel>();
 		}
 
