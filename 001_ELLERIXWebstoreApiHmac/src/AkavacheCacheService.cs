@@ -51,7 +51,7 @@ namespace ELLERIX.Webstore.Api.Hmac
 			} catch (Exception ex) {
 				HandleException(ex);
 			}
-			item = cachedItem as T;
+			item = cachedItem;
 			if (item != null) {
 				return true;
 			}

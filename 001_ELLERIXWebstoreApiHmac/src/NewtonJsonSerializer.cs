@@ -48,8 +48,7 @@ namespace ELLERIX.Webstore.Api.Hmac
                     jsonTextWriter.QuoteChar = '"';
 
                     _serializer.Serialize (jsonTextWriter, obj);
-                    var result = stringWriter.ToString ();
-                    return result;
+                    return stringWriter.ToString ();
                 }
             }
         }

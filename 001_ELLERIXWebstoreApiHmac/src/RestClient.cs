@@ -48,8 +48,7 @@ namespace ELLERIX.Webstore.Api.Hmac
                parameters.ToList().ForEach(x=>request.AddParameter(x.Key, x.Value));
             }
             PrepareRequest(request);
-            var response = client.Execute(request);
-            return new ApiRestResponse(response);
+            return new ApiRestResponse(client.Execute(request));
         }
 
         /// <summary>
@@ -137,9 +136,7 @@ namespace ELLERIX.Webstore.Api.Hmac
             request.AddBody(resource);
 
             PrepareRequest(request);
-            var response = client.Execute(request);
-
-            return new ApiRestResponse(response);
+            return new ApiRestResponse(client.Execute(request));
         }
 
 

@@ -37,9 +37,8 @@ namespace ELLERIX.Webstore.Mobile.Android.Views
             // The dialog is handed to the view model so that the view model can open it with this
             // activity as its context.
             this.ViewModel.EditCartItemDialog = new EditCartItemDialog(this);
-            ListView cartListView = (ListView) FindViewById(Resource.Id.myCartListView);
+            cartListView = (ListView) FindViewById(Resource.Id.myCartListView);
             cartListView.SetOnTouchListener(this);
-            this.cartListView = cartListView;
 
             brandUtil = new BrandUtil(this);
 

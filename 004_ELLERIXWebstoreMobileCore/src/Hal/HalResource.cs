@@ -95,12 +95,10 @@ namespace ELLERIX.Webstore.Mobile.Core.Hal
             // Json.NET.
             if (typeof(HalResource).IsAssignableFrom(typeof(T)))
             {
-                var res = JsonConvert.DeserializeObject<T>(responseBody, new HalResourceConverter(typeof(T)));
-                return res;
+                return JsonConvert.DeserializeObject<T>(responseBody, new HalResourceConverter(typeof(T)));
             }
 
-            var results = JsonConvert.DeserializeObject<T>(responseBody);
-            return results;
+            return JsonConvert.DeserializeObject<T>(responseBody);
         }
     }
 }

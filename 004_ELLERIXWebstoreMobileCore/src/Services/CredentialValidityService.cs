@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using Cirrious.MvvmCross.Plugins.Messenger;
 using ELLERIX.Webstore.Common;
 using ELLERIX.Webstore.Mobile.Core.Exceptions;
@@ -55,7 +54,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
         {
             // A blocking call; any status other than 200 throws, so callers have to handle the
             // exception.
-            IApiRestResponse response = restClient.GetSynchronous("/api/credentialvalidity/", (IDictionary<string, string>)null);
+            IApiRestResponse response = restClient.GetSynchronous("/api/credentialvalidity/", null);
             if ((int)response.StatusCode != 200)
             {
                 throw new UnexpectedHttpStatusCodeException("There was a problem validating your credentials... If the problem persists, please contact customer care.", response);
@@ -72,8 +71,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
         {
             var credentialValidity = GetCredentialValidityFromApi();
 
-            LoginStatusMessage message = new LoginStatusMessage(this, credentialValidity.IsValid);
-            messenger.Publish(message);
+            messenger.Publish(new LoginStatusMessage(this, credentialValidity.IsValid));
 			if (!string.IsNullOrEmpty(credentialValidity.Username))
 			{
 				cacheService.CacheItem(credentialValidity);
@@ -88,8 +86,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
         public void Reset()
         {
             cacheService.RemoveItemByKey<CredentialValidity>(userService.Username);
-				LoginStatusMessage message = new LoginStatusMessage(this, false);
-				messenger.Publish(message);
+				messenger.Publish(new LoginStatusMessage(this, false));
         }
     }
 }

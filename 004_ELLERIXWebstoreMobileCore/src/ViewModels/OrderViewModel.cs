@@ -191,7 +191,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
                 }
                 // Formatted with en-US so the total always shows "$" and a dot decimal, whatever
                 // the device locale.
-                return string.Format("Subtotal before Tax/S&H: {0}", string.Format("{0}", result.ToString("C", new CultureInfo("en-US"))));
+                return string.Format("Subtotal before Tax/S&H: {0}", result.ToString("C", new CultureInfo("en-US")));
             }
         }
 

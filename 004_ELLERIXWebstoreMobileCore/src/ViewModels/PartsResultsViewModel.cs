@@ -176,8 +176,7 @@ namespace ELLERIX.Webstore.Mobile.Core.ViewModels
             }
             // Rebuilds view models for every part so far, not just the new page. Cost grows with
             // the total loaded.
-            var converted = ConvertToViewModels(this.Results.Parts);
-            Parts = converted;
+            Parts = ConvertToViewModels(this.Results.Parts);
             IsLoadingNextPage = false;
         }
 
