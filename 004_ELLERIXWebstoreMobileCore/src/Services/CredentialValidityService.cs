@@ -1,3 +1,4 @@
+using System.Net;
 using Cirrious.MvvmCross.Plugins.Messenger;
 using ELLERIX.Webstore.Common;
 using ELLERIX.Webstore.Mobile.Core.Exceptions;
@@ -55,7 +56,7 @@ namespace ELLERIX.Webstore.Mobile.Core.Services
             // A blocking call; any status other than 200 throws, so callers have to handle the
             // exception.
             IApiRestResponse response = restClient.GetSynchronous("/api/credentialvalidity/", null);
-            if ((int)response.StatusCode != 200)
+            if (response.StatusCode != HttpStatusCode.OK)
             {
                 throw new UnexpectedHttpStatusCodeException("There was a problem validating your credentials... If the problem persists, please contact customer care.", response);
             }
