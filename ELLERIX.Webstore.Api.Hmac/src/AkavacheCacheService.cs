@@ -45,13 +45,7 @@ namespace ELLERIX.Webstore.Api.Hmac
 		/// </summary>
 		public bool TryGetItemForKey<T>(string key, out T item)where T:class, ICacheable, new()
 		{
-			T cachedItem = null;
-			try {
-				cachedItem = blobCache.GetObjectAsync<T>(key).Wait();
-			} catch (Exception ex) {
-				HandleException(ex);
-			}
-			item = cachedItem;
+			item = GetItemForKey<T>(key);
 			if (item != null) {
 				return true;
 			}
