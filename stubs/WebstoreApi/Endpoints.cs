@@ -1,5 +1,5 @@
 // Stand-in for the store's web API (see README: stubs/WebstoreApi): its endpoints. Answers are HAL
-// JSON: "_links" an array of {"rel","href","templated"}, "_embedded" keyed by rel name, hrefs
+// JSON: "_links" keyed by rel name, each {"href","templated"}, "_embedded" keyed by rel name, hrefs
 // server-relative.
 using System;
 using System.Collections.Generic;
@@ -330,14 +330,14 @@ namespace WebstoreApi
             return Results.Content(new JObject { ["Message"] = message }.ToString(), "application/json", null, status);
         }
 
-        static JObject Link(string rel, string href)
+        static JProperty Link(string rel, string href)
         {
-            return new JObject { ["rel"] = rel, ["href"] = href, ["templated"] = false };
+            return new JProperty(rel, new JObject { ["href"] = href, ["templated"] = false });
         }
 
-        static JArray Links(string rel, string href)
+        static JObject Links(string rel, string href)
         {
-            return new JArray(Link(rel, href));
+            return new JObject(Link(rel, href));
         }
 
         /// <summary>One page of parts: TotalCount, SearchTerm, "_embedded.Parts", links to the pages beside it.</summary>

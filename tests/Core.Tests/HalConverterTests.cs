@@ -1,7 +1,6 @@
 using System;
 using ELLERIX.Webstore.Mobile.Core.Hal;
 using ELLERIX.Webstore.Mobile.Core.Models;
-using Newtonsoft.Json;
 using Xunit;
 
 namespace ELLERIX.Webstore.Core.Tests
@@ -10,10 +9,10 @@ namespace ELLERIX.Webstore.Core.Tests
     {
         const string Results = @"{
             ""TotalCount"": 12, ""SearchTerm"": ""brake"",
-            ""_links"": [ { ""rel"": ""NextPage"", ""href"": ""/api/parts?description=brake&page=2"", ""templated"": false } ],
+            ""_links"": { ""NextPage"": { ""href"": ""/api/parts?description=brake&page=2"", ""templated"": false } },
             ""_embedded"": { ""Parts"": [
                 { ""ItemCode"": ""P1"", ""ShortDescription"": ""Brake pad"", ""QtyAvail"": ""4"", ""AlternatePartNumbers"": [],
-                  ""_links"": [ { ""rel"": ""SmallImage"", ""href"": ""/img/P1-s.jpg"" } ] } ] } }";
+                  ""_links"": { ""SmallImage"": { ""href"": ""/img/P1-s.jpg"" } } } ] } }";
 
         [Fact]
         public void EmbeddedResourcesAndLinksAreReadAtEveryLevel()
@@ -28,13 +27,6 @@ namespace ELLERIX.Webstore.Core.Tests
             Assert.Equal("Brake pad", part.ShortDescription);
             Assert.Equal("https://api.partsupplier.example/img/P1-s.jpg", part.ImageUrl);
             Assert.False(part.IsNew);
-        }
-
-        [Fact]
-        public void LinksKeyedByRelAreRefused()
-        {
-            Assert.ThrowsAny<JsonException>(() =>
-                SerializationHelper.Deserialize<PartsResults>(@"{ ""_links"": { ""NextPage"": { ""href"": ""/x"" } } }"));
         }
     }
 }

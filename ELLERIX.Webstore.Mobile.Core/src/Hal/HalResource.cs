@@ -68,8 +68,13 @@ namespace ELLERIX.Webstore.Mobile.Core.Hal
             // any other implementer.
             if(token["_links"] != null && token["_links"].HasValues && typeof (IHalResource).IsAssignableFrom(objectType))
             {
-                ((HalResource)target).Links =
-                    JsonConvert.DeserializeObject<HalLinkCollection>(token["_links"].ToString());
+                // "_links" is an object keyed by rel; each key becomes its link's Rel.
+                foreach (var link in (JObject)token["_links"])
+                {
+                    var halLink = link.Value.ToObject<HalLink>();
+                    halLink.Rel = link.Key;
+                    ((HalResource)target).Links.Add(halLink);
+                }
             }
 
             // Anything read from the service is marked as already existing.
